@@ -1,0 +1,7 @@
+using _Microsoft.Android.Resource.Designer;
+
+namespace Daltefen.Android {
+	public partial class Resource : _Microsoft.Android.Resource.Designer.Resource
+	{
+	}
+}
