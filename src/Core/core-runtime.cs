@@ -9,7 +9,7 @@ namespace Daltefen.Android.Core
     /// </summary>
     /// <java-name>app/daltefen/runtime/kotlin/core/SMIInput</java-name>
     [global::Android.Runtime.Register ("app/daltefen/runtime/kotlin/core/SMIInput", DoNotGenerateAcw=true)]
-    public class SMIInput : Daltefen.Android.Core.NativeObject {
+    public class SMIInput : global::Daltefen.Android.Core.NativeObject {
 
 		/// <summary>
 		/// The Java class name must match the Register attribute on this class, because every
@@ -134,7 +134,7 @@ namespace Daltefen.Android.Core
 	/// </summary>
 	/// <java-name>app/daltefen/runtime/kotlin/core/SMINumber</java-name>
 	[global::Android.Runtime.Register ("app/daltefen/runtime/kotlin/core/SMINumber", DoNotGenerateAcw=true)]
-	public sealed class SMINumber : Daltefen.Android.Core.SMIInput {
+	public sealed class SMINumber : global::Daltefen.Android.Core.SMIInput {
 
 		/// <summary>
 		/// SMINumber and SMITrigger repeat the construction pattern of SMIInput, so a change to one
@@ -203,7 +203,7 @@ namespace Daltefen.Android.Core
 	/// </summary>
 	/// <java-name>app/daltefen/runtime/kotlin/core/SMITrigger</java-name>
 	[global::Android.Runtime.Register ("app/daltefen/runtime/kotlin/core/SMITrigger", DoNotGenerateAcw=true)]
-	public sealed class SMITrigger : Daltefen.Android.Core.SMIInput {
+	public sealed class SMITrigger : global::Daltefen.Android.Core.SMIInput {
 
 		private static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("app/daltefen/runtime/kotlin/core/SMITrigger", typeof (SMITrigger));
 
@@ -255,7 +255,7 @@ namespace Daltefen.Android.Core
 	/// </summary>
 	/// <java-name>app/daltefen/runtime/kotlin/core/StateMachineInstance</java-name>
 	[global::Android.Runtime.Register ("app/daltefen/runtime/kotlin/core/StateMachineInstance", DoNotGenerateAcw=true)]
-	public sealed class StateMachineInstance : Daltefen.Android.Core.NativeObject, Daltefen.Android.Core.IPlayableInstance {
+	public sealed class StateMachineInstance : global::Daltefen.Android.Core.NativeObject, global::Daltefen.Android.Core.IPlayableInstance {
 
 		private static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("app/daltefen/runtime/kotlin/core/StateMachineInstance", typeof (StateMachineInstance));
 
@@ -321,13 +321,13 @@ namespace Daltefen.Android.Core
 		/// <java-name>
 		/// getEventsReported
 		/// </java-name>
-		public unsafe global::System.Collections.Generic.IList<Daltefen.Android.Core.DaltefenEvent> EventsReported {
+		public unsafe global::System.Collections.Generic.IList<global::Daltefen.Android.Core.DaltefenEvent> EventsReported {
 			[global::Android.Runtime.Register ("getEventsReported", "()Ljava/util/List;", "")]
 			get {
 				const string __id = "getEventsReported.()Ljava/util/List;";
 				// Per the summary, this reflects only the last Advance, so read it after advancing
 				// and before the next Advance.
-				return global::Android.Runtime.JavaList<Daltefen.Android.Core.DaltefenEvent>.FromJniHandle (_members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaList<global::Daltefen.Android.Core.DaltefenEvent>.FromJniHandle (_members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -367,13 +367,13 @@ namespace Daltefen.Android.Core
 		/// <java-name>
 		/// getInputs
 		/// </java-name>
-		public unsafe global::System.Collections.Generic.IList<Daltefen.Android.Core.SMIInput> Inputs {
+		public unsafe global::System.Collections.Generic.IList<global::Daltefen.Android.Core.SMIInput> Inputs {
 			[global::Android.Runtime.Register ("getInputs", "()Ljava/util/List;", "")]
 			get {
 				const string __id = "getInputs.()Ljava/util/List;";
 				// Elements come back typed as SMIInput. Use IsBoolean, IsNumber or IsTrigger to
 				// learn which kind each one is.
-				return global::Android.Runtime.JavaList<Daltefen.Android.Core.SMIInput>.FromJniHandle (_members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaList<global::Daltefen.Android.Core.SMIInput>.FromJniHandle (_members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -410,14 +410,14 @@ namespace Daltefen.Android.Core
 		/// <java-name>
 		/// getStatesChanged
 		/// </java-name>
-		public unsafe global::System.Collections.Generic.IList<Daltefen.Android.Core.LayerState> StatesChanged {
+		public unsafe global::System.Collections.Generic.IList<global::Daltefen.Android.Core.LayerState> StatesChanged {
 			[global::Android.Runtime.Register ("getStatesChanged", "()Ljava/util/List;", "")]
 			get {
 				const string __id = "getStatesChanged.()Ljava/util/List;";
 				// Per the summary, each read returns only the states entered since the previous
 				// read. Read it once per frame and keep the list, because a second read returns
 				// different contents.
-				return global::Android.Runtime.JavaList<Daltefen.Android.Core.LayerState>.FromJniHandle (_members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaList<global::Daltefen.Android.Core.LayerState>.FromJniHandle (_members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -443,12 +443,12 @@ namespace Daltefen.Android.Core
 		/// eventAt
 		/// </java-name>
 		[global::Android.Runtime.Register ("eventAt", "(I)Lapp/daltefen/runtime/kotlin/core/DaltefenEvent;", "")]
-		public unsafe Daltefen.Android.Core.DaltefenEvent EventAt (int index)
+		public unsafe global::Daltefen.Android.Core.DaltefenEvent EventAt (int index)
 		{
 			const string __id = "eventAt.(I)Lapp/daltefen/runtime/kotlin/core/DaltefenEvent;";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (index);
-			return global::Java.Lang.Object.GetObject<Daltefen.Android.Core.DaltefenEvent> (_members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Daltefen.Android.Core.DaltefenEvent> (_members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		/// <summary>
@@ -458,14 +458,14 @@ namespace Daltefen.Android.Core
 		/// input
 		/// </java-name>
 		[global::Android.Runtime.Register ("input", "(I)Lapp/daltefen/runtime/kotlin/core/SMIInput;", "")]
-		public unsafe Daltefen.Android.Core.SMIInput Input (int index)
+		public unsafe global::Daltefen.Android.Core.SMIInput Input (int index)
 		{
 			const string __id = "input.(I)Lapp/daltefen/runtime/kotlin/core/SMIInput;";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (index);
 			// Valid indexes run from 0 to InputCount - 1; for example, with InputCount 3 they are
 			// 0, 1 and 2.
-			return global::Java.Lang.Object.GetObject<Daltefen.Android.Core.SMIInput> (_members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Daltefen.Android.Core.SMIInput> (_members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		/// <summary>
@@ -475,7 +475,7 @@ namespace Daltefen.Android.Core
 		/// input
 		/// </java-name>
 		[global::Android.Runtime.Register ("input", "(Ljava/lang/String;)Lapp/daltefen/runtime/kotlin/core/SMIInput;", "")]
-		public unsafe Daltefen.Android.Core.SMIInput Input (string name)
+		public unsafe global::Daltefen.Android.Core.SMIInput Input (string name)
 		{
 			// Each lookup by name creates a Java string as a local reference, and the finally
 			// below releases it even when the call throws.
@@ -487,7 +487,7 @@ namespace Daltefen.Android.Core
 				var __r = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
 				// TransferLocalRef hands the returned reference to the wrapper, so only
 				// native_name is deleted in the finally.
-				return global::Java.Lang.Object.GetObject<Daltefen.Android.Core.SMIInput> (__r.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Daltefen.Android.Core.SMIInput> (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_name);
 			}
@@ -542,12 +542,12 @@ namespace Daltefen.Android.Core
 		/// stateChanged
 		/// </java-name>
 		[global::Android.Runtime.Register ("stateChanged", "(I)Lapp/daltefen/runtime/kotlin/core/LayerState;", "")]
-		public unsafe Daltefen.Android.Core.LayerState StateChanged (int index)
+		public unsafe global::Daltefen.Android.Core.LayerState StateChanged (int index)
 		{
 			const string __id = "stateChanged.(I)Lapp/daltefen/runtime/kotlin/core/LayerState;";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (index);
-			return global::Java.Lang.Object.GetObject<Daltefen.Android.Core.LayerState> (_members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Daltefen.Android.Core.LayerState> (_members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 	}
