@@ -72,18 +72,18 @@ namespace Java.Interop {
 				// nested types. Entries are listed in order of their JNI name.
 				package_app_daltefen_runtime_kotlin_mappings = new string[] {
 				"app/daltefen/runtime/kotlin/ChangedInput:Daltefen.Android.ChangedInput",
-				"app/daltefen/runtime/kotlin/ResourceType:Daltefen.Android.ResourceType",
-				"app/daltefen/runtime/kotlin/ResourceType$Companion:Daltefen.Android.ResourceType/Companion",
-				"app/daltefen/runtime/kotlin/ResourceType$ResourceBytes:Daltefen.Android.ResourceType/ResourceBytes",
-				"app/daltefen/runtime/kotlin/ResourceType$ResourceId:Daltefen.Android.ResourceType/ResourceId",
-				"app/daltefen/runtime/kotlin/ResourceType$ResourceDaltefenFile:Daltefen.Android.ResourceType/ResourceDaltefenFile",
-				"app/daltefen/runtime/kotlin/ResourceType$ResourceUrl:Daltefen.Android.ResourceType/ResourceUrl",
 				"app/daltefen/runtime/kotlin/DaltefenAnimationView:Daltefen.Android.DaltefenAnimationView",
 				"app/daltefen/runtime/kotlin/DaltefenAnimationView$Builder:Daltefen.Android.DaltefenAnimationView/Builder",
 				"app/daltefen/runtime/kotlin/DaltefenAnimationView$Companion:Daltefen.Android.DaltefenAnimationView/Companion",
 				"app/daltefen/runtime/kotlin/DaltefenAnimationView$RendererAttributes:Daltefen.Android.DaltefenAnimationView/RendererAttributes",
 				"app/daltefen/runtime/kotlin/DaltefenAnimationView$RendererAttributes$Companion:Daltefen.Android.DaltefenAnimationView/RendererAttributes/Companion",
 				"app/daltefen/runtime/kotlin/DaltefenTextureView:Daltefen.Android.DaltefenTextureView",
+				"app/daltefen/runtime/kotlin/ResourceType:Daltefen.Android.ResourceType",
+				"app/daltefen/runtime/kotlin/ResourceType$Companion:Daltefen.Android.ResourceType/Companion",
+				"app/daltefen/runtime/kotlin/ResourceType$ResourceBytes:Daltefen.Android.ResourceType/ResourceBytes",
+				"app/daltefen/runtime/kotlin/ResourceType$ResourceDaltefenFile:Daltefen.Android.ResourceType/ResourceDaltefenFile",
+				"app/daltefen/runtime/kotlin/ResourceType$ResourceId:Daltefen.Android.ResourceType/ResourceId",
+				"app/daltefen/runtime/kotlin/ResourceType$ResourceUrl:Daltefen.Android.ResourceType/ResourceUrl",
 				};
 			}
 			return Lookup (package_app_daltefen_runtime_kotlin_mappings, klass);
@@ -117,6 +117,19 @@ namespace Java.Interop {
 				"app/daltefen/runtime/kotlin/core/BlendState:Daltefen.Android.Core.BlendState",
 				"app/daltefen/runtime/kotlin/core/CDNAssetLoader:Daltefen.Android.Core.CDNAssetLoader",
 				"app/daltefen/runtime/kotlin/core/ContextAssetLoader:Daltefen.Android.Core.ContextAssetLoader",
+				"app/daltefen/runtime/kotlin/core/Daltefen:Daltefen.Android.Core.Daltefen",
+				"app/daltefen/runtime/kotlin/core/DaltefenAudio:Daltefen.Android.Core.DaltefenAudio",
+				"app/daltefen/runtime/kotlin/core/DaltefenAudio$Companion:Daltefen.Android.Core.DaltefenAudio/Companion",
+				"app/daltefen/runtime/kotlin/core/DaltefenEvent:Daltefen.Android.Core.DaltefenEvent",
+				"app/daltefen/runtime/kotlin/core/DaltefenEventReport:Daltefen.Android.Core.DaltefenEventReport",
+				"app/daltefen/runtime/kotlin/core/DaltefenEventReport$WhenMappings:Daltefen.Android.Core.DaltefenEventReport/WhenMappings",
+				"app/daltefen/runtime/kotlin/core/DaltefenFont:Daltefen.Android.Core.DaltefenFont",
+				"app/daltefen/runtime/kotlin/core/DaltefenFont$Companion:Daltefen.Android.Core.DaltefenFont/Companion",
+				"app/daltefen/runtime/kotlin/core/DaltefenGeneralEvent:Daltefen.Android.Core.DaltefenGeneralEvent",
+				"app/daltefen/runtime/kotlin/core/DaltefenOpenURLEvent:Daltefen.Android.Core.DaltefenOpenURLEvent",
+				"app/daltefen/runtime/kotlin/core/DaltefenRenderImage:Daltefen.Android.Core.DaltefenRenderImage",
+				"app/daltefen/runtime/kotlin/core/DaltefenRenderImage$Companion:Daltefen.Android.Core.DaltefenRenderImage/Companion",
+				"app/daltefen/runtime/kotlin/core/DaltefenTextValueRun:Daltefen.Android.Core.DaltefenTextValueRun",
 				"app/daltefen/runtime/kotlin/core/Decoder:Daltefen.Android.Core.Decoder",
 				"app/daltefen/runtime/kotlin/core/Direction:Daltefen.Android.Core.Direction",
 				"app/daltefen/runtime/kotlin/core/Direction$Companion:Daltefen.Android.Core.Direction/Companion",
@@ -142,19 +155,6 @@ namespace Java.Interop {
 				"app/daltefen/runtime/kotlin/core/RefCount$DefaultImpls:Daltefen.Android.Core.IRefCount/DefaultImpls",
 				"app/daltefen/runtime/kotlin/core/RendererType:Daltefen.Android.Core.RendererType",
 				"app/daltefen/runtime/kotlin/core/RendererType$Companion:Daltefen.Android.Core.RendererType/Companion",
-				"app/daltefen/runtime/kotlin/core/Daltefen:Daltefen.Android.Core.Daltefen",
-				"app/daltefen/runtime/kotlin/core/DaltefenAudio:Daltefen.Android.Core.DaltefenAudio",
-				"app/daltefen/runtime/kotlin/core/DaltefenAudio$Companion:Daltefen.Android.Core.DaltefenAudio/Companion",
-				"app/daltefen/runtime/kotlin/core/DaltefenEvent:Daltefen.Android.Core.DaltefenEvent",
-				"app/daltefen/runtime/kotlin/core/DaltefenEventReport:Daltefen.Android.Core.DaltefenEventReport",
-				"app/daltefen/runtime/kotlin/core/DaltefenEventReport$WhenMappings:Daltefen.Android.Core.DaltefenEventReport/WhenMappings",
-				"app/daltefen/runtime/kotlin/core/DaltefenFont:Daltefen.Android.Core.DaltefenFont",
-				"app/daltefen/runtime/kotlin/core/DaltefenFont$Companion:Daltefen.Android.Core.DaltefenFont/Companion",
-				"app/daltefen/runtime/kotlin/core/DaltefenGeneralEvent:Daltefen.Android.Core.DaltefenGeneralEvent",
-				"app/daltefen/runtime/kotlin/core/DaltefenOpenURLEvent:Daltefen.Android.Core.DaltefenOpenURLEvent",
-				"app/daltefen/runtime/kotlin/core/DaltefenRenderImage:Daltefen.Android.Core.DaltefenRenderImage",
-				"app/daltefen/runtime/kotlin/core/DaltefenRenderImage$Companion:Daltefen.Android.Core.DaltefenRenderImage/Companion",
-				"app/daltefen/runtime/kotlin/core/DaltefenTextValueRun:Daltefen.Android.Core.DaltefenTextValueRun",
 				"app/daltefen/runtime/kotlin/core/SMIBoolean:Daltefen.Android.Core.SMIBoolean",
 				"app/daltefen/runtime/kotlin/core/SMIInput:Daltefen.Android.Core.SMIInput",
 				"app/daltefen/runtime/kotlin/core/SMINumber:Daltefen.Android.Core.SMINumber",
@@ -171,9 +171,9 @@ namespace Java.Interop {
 				package_app_daltefen_runtime_kotlin_core_errors_mappings = new string[] {
 				"app/daltefen/runtime/kotlin/core/errors/AnimationException:Daltefen.Android.Core.Errors.AnimationException",
 				"app/daltefen/runtime/kotlin/core/errors/ArtboardException:Daltefen.Android.Core.Errors.ArtboardException",
-				"app/daltefen/runtime/kotlin/core/errors/MalformedFileException:Daltefen.Android.Core.Errors.MalformedFileException",
 				"app/daltefen/runtime/kotlin/core/errors/DaltefenEventException:Daltefen.Android.Core.Errors.DaltefenEventException",
 				"app/daltefen/runtime/kotlin/core/errors/DaltefenException:Daltefen.Android.Core.Errors.DaltefenException",
+				"app/daltefen/runtime/kotlin/core/errors/MalformedFileException:Daltefen.Android.Core.Errors.MalformedFileException",
 				"app/daltefen/runtime/kotlin/core/errors/StateMachineException:Daltefen.Android.Core.Errors.StateMachineException",
 				"app/daltefen/runtime/kotlin/core/errors/StateMachineInputException:Daltefen.Android.Core.Errors.StateMachineInputException",
 				"app/daltefen/runtime/kotlin/core/errors/TextValueRunException:Daltefen.Android.Core.Errors.TextValueRunException",
@@ -199,11 +199,11 @@ namespace Java.Interop {
 		{
 			if (package_app_daltefen_runtime_kotlin_renderers_mappings == null) {
 				package_app_daltefen_runtime_kotlin_renderers_mappings = new string[] {
+				"app/daltefen/runtime/kotlin/renderers/DaltefenArtboardRenderer:Daltefen.Android.Renderers.DaltefenArtboardRenderer",
 				"app/daltefen/runtime/kotlin/renderers/PointerEvents:Daltefen.Android.Renderers.PointerEvents",
 				"app/daltefen/runtime/kotlin/renderers/Renderer:Daltefen.Android.Renderers.Renderer",
 				"app/daltefen/runtime/kotlin/renderers/RendererMetrics:Daltefen.Android.Renderers.RendererMetrics",
 				"app/daltefen/runtime/kotlin/renderers/RendererMetrics$Companion:Daltefen.Android.Renderers.RendererMetrics/Companion",
-				"app/daltefen/runtime/kotlin/renderers/DaltefenArtboardRenderer:Daltefen.Android.Renderers.DaltefenArtboardRenderer",
 				};
 			}
 			return Lookup (package_app_daltefen_runtime_kotlin_renderers_mappings, klass);

@@ -13,8 +13,12 @@ namespace Android.Content {
 	[JavaClass ("android/content/Context")]
 	public class Context : Java.Lang.Object {
 		readonly Dictionary<int, byte []> raw = new ();
+		readonly Dictionary<string, int> rawNames = new ();
 		public Context () { }
-		public void AddRawResource (int id, byte [] bytes) => raw [id] = bytes;
+		/// <summary>Host control: the app ships a raw resource (res/raw/name) under an id.</summary>
+		public void AddRawResource (int id, string name, byte [] bytes) { raw [id] = bytes; rawNames [name] = id; }
+		/// <summary>The id of a raw resource by its name (Resources.getIdentifier).</summary>
+		public int? RawResourceId (string name) => rawNames.TryGetValue (name, out var id) ? id : null;
 		/// <summary>The bytes of a raw resource (Resources.openRawResource).</summary>
 		public byte [] OpenRawResource (int id)
 			=> raw.TryGetValue (id, out var b) ? (byte []) b.Clone () : throw Jvm.Throw ("android/content/res/Resources$NotFoundException", "Resource ID #0x" + id.ToString ("x"));
