@@ -88,6 +88,12 @@ namespace Java.Lang {
 		public string? Name => (Jvm.Deref (Handle) as JClass)?.Name.Replace ('/', '.');
 	}
 
+	[Register ("java/lang/String", DoNotGenerateAcw = true)]
+	public sealed class String : Object {
+		public String (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public override string ToString () => (string) Jvm.Deref (Handle)!;
+	}
+
 	[Register ("java/lang/Float", DoNotGenerateAcw = true)]
 	[JavaClass ("java/lang/Float")]
 	public sealed class Float : Object {

@@ -287,8 +287,12 @@ namespace Java.Host {
 				var h = NewRef (j);
 				return Activator.CreateInstance (t, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
 						new object [] { h, JniHandleOwnership.TransferLocalRef }, null);
-			default:
+			case var _ when type.IsInstanceOfType (o):
 				return o;
+			default:
+				// A Java object with no binding of its own (a String, a List, a Map) gets a plain peer.
+				var peer = o is string ? typeof (Java.Lang.String) : typeof (Java.Lang.Object);
+				return type.IsAssignableFrom (peer) ? Activator.CreateInstance (peer, NewRef (o), JniHandleOwnership.TransferLocalRef) : o;
 			}
 		}
 
