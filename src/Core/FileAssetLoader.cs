@@ -111,7 +111,7 @@ public abstract class FileAssetLoader : global::Daltefen.Android.Core.NativeObje
 	{
 		// Not locked; a race may build two delegates, and the last one stored is kept.
 		if (cb_loadContents_LoadContents_Lapp_daltefen_runtime_kotlin_core_FileAsset_arrayB_Z == null)
-			cb_loadContents_LoadContents_Lapp_daltefen_runtime_kotlin_core_FileAsset_arrayB_Z = JNINativeWrapper.CreateDelegate ((Func<nint, nint, nint, nint, bool>) n_LoadContents_Lapp_daltefen_runtime_kotlin_core_FileAsset_arrayB);
+			cb_loadContents_LoadContents_Lapp_daltefen_runtime_kotlin_core_FileAsset_arrayB_Z = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_Z) n_LoadContents_Lapp_daltefen_runtime_kotlin_core_FileAsset_arrayB);
 		return cb_loadContents_LoadContents_Lapp_daltefen_runtime_kotlin_core_FileAsset_arrayB_Z;
 	}
 
