@@ -105,6 +105,17 @@ namespace Java.Lang {
 		public override int GetHashCode () => value.GetHashCode ();
 	}
 
+	[Register ("java/lang/Integer", DoNotGenerateAcw = true)]
+	[JavaClass ("java/lang/Integer")]
+	public sealed class Integer : Object {
+		readonly int value;
+		public Integer (int value) { this.value = value; }
+		public int IntValue () => value;
+		public override string ToString () => value.ToString (System.Globalization.CultureInfo.InvariantCulture);
+		public override bool Equals (object? obj) => obj is Integer i && i.value == value;
+		public override int GetHashCode () => value;
+	}
+
 	[Register ("java/lang/Boolean", DoNotGenerateAcw = true)]
 	[JavaClass ("java/lang/Boolean")]
 	public sealed class Boolean : Object {
