@@ -17,6 +17,9 @@ namespace Java.Host {
 	/// <summary>A Java object of the world: java.lang.Object and the base of every stand-in Java class.</summary>
 	[JavaClass ("java/lang/Object")]
 	public class JObject {
+		[Java ("()V")]
+		public JObject () { }
+
 		JClass? javaClass;
 		public JClass Class => javaClass ??= JClass.Of (GetType ())!;
 		/// <summary>The managed peer, once one is made.</summary>
@@ -347,6 +350,10 @@ namespace Java.Host {
 					r.SetValue (ToManaged (a.GetValue (i), e), i);
 				return r;
 			}
+			if (type.IsGenericType && o is IList && type.GetGenericTypeDefinition () is var g && (g == typeof (IList<>) || g == typeof (ICollection<>) || g == typeof (IEnumerable<>)))
+				return Activator.CreateInstance (typeof (JavaList<>).MakeGenericType (type.GetGenericArguments ()), BindingFlags.Instance | BindingFlags.NonPublic, null, new object [] { NewRef (o), JniHandleOwnership.TransferLocalRef }, null);
+			if (type.IsGenericType && o is IDictionary && type.GetGenericTypeDefinition () == typeof (IDictionary<,>))
+				return Activator.CreateInstance (typeof (JavaDictionary<,>).MakeGenericType (type.GetGenericArguments ()), BindingFlags.Instance | BindingFlags.NonPublic, null, new object [] { NewRef (o), JniHandleOwnership.TransferLocalRef }, null);
 			return PeerFor (o, type, false);
 		}
 
@@ -363,6 +370,13 @@ namespace Java.Host {
 				return r;
 			case Array a:
 				return a.Clone ();
+			case IDictionary d:
+				var map = new Dictionary<object, object?> ();
+				foreach (DictionaryEntry e in d)
+					map [ToJava (e.Key)!] = ToJava (e.Value);
+				return map;
+			case IList l:
+				return l.Cast<object?> ().Select (ToJava).ToList ();
 			default: return m;
 			}
 		}
