@@ -1410,6 +1410,15 @@ namespace Daltefen.Android
 
 		}
 
+		// Metadata.xml XPath field reference: path="/api/package[@name='app.daltefen.runtime.kotlin']/class[@name='DaltefenAnimationView']/field[@name='Companion']"
+		[Register ("Companion")]
+		public static global::Daltefen.Android.DaltefenAnimationView.Companion CompanionInstance {
+			get {
+				var __v = _members.StaticFields.GetObjectValue ("Companion.Lapp/daltefen/runtime/kotlin/DaltefenAnimationView$Companion;");
+				return global::Java.Lang.Object.GetObject<global::Daltefen.Android.DaltefenAnimationView.Companion> (__v.Handle, JniHandleOwnership.TransferLocalRef)!;
+			}
+		}
+
 		// Metadata.xml XPath class reference: path="/api/package[@name='app.daltefen.runtime.kotlin']/class[@name='DaltefenAnimationView.Companion']"
 		[global::Android.Runtime.Register ("app/daltefen/runtime/kotlin/DaltefenAnimationView$Companion", DoNotGenerateAcw=true)]
 		public sealed class Companion : global::Java.Lang.Object {
@@ -1781,6 +1790,15 @@ namespace Daltefen.Android
 					} finally {
 						JNIEnv.DeleteLocalRef (native_value);
 					}
+				}
+			}
+
+			// Metadata.xml XPath field reference: path="/api/package[@name='app.daltefen.runtime.kotlin']/class[@name='DaltefenAnimationView.RendererAttributes']/field[@name='Companion']"
+			[Register ("Companion")]
+			public static global::Daltefen.Android.DaltefenAnimationView.RendererAttributes.Companion CompanionInstance {
+				get {
+					var __v = _members.StaticFields.GetObjectValue ("Companion.Lapp/daltefen/runtime/kotlin/DaltefenAnimationView$RendererAttributes$Companion;");
+					return global::Java.Lang.Object.GetObject<global::Daltefen.Android.DaltefenAnimationView.RendererAttributes.Companion> (__v.Handle, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 

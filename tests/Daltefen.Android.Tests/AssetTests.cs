@@ -107,4 +107,13 @@ public class AssetTests {
 		Assert.Equal (4f, ((ImageAsset) first.Seen [0]).Width);
 		Assert.Null (((AudioAsset) first.Seen [2]).Audio);
 	}
+
+	[Fact]
+	public void AssetLoaderFromNamesALoaderClass ()
+	{
+		var companion = DaltefenAnimationView.RendererAttributes.CompanionInstance;
+		var loader = companion.AssetLoaderFrom ("app.daltefen.runtime.kotlin.core.ContextAssetLoader", new Context ());
+		Assert.IsType<ContextAssetLoader> (loader);
+		Assert.Null (companion.AssetLoaderFrom ("no.such.Loader", new Context ()));
+	}
 }

@@ -36,6 +36,8 @@ namespace Android.App {
 		public Android.Views.View? ContentView { get; private set; }
 		public int WindowWidth { get; set; } = 1080;
 		public int WindowHeight { get; set; } = 1920;
+		/// <summary>Display density (DisplayMetrics.density).</summary>
+		public float Density { get; set; } = 1;
 
 		public void SetContentView (Android.Views.View view)
 		{
@@ -134,6 +136,17 @@ namespace Android.Views {
 		internal readonly List<object> FrameMetricsListeners = new ();
 		internal Window (Android.App.Activity activity) { Activity = activity; }
 		public Android.App.Activity Activity { get; }
+
+		/// <summary>Each frame the Choreographer runs is reported to the listeners with its duration.</summary>
+		public void AddOnFrameMetricsAvailableListener (object listener)
+		{
+			if (FrameMetricsListeners.Count == 0)
+				Choreographer.FrameRan += nanos => {
+					foreach (var l in new List<object> (FrameMetricsListeners))
+						Jvm.CallVirtual (Jvm.ToJava (l)!, "onFrameMetricsAvailable.(Landroid/view/Window;Landroid/view/FrameMetrics;I)V", this, new FrameMetrics (nanos), 0);
+				};
+			FrameMetricsListeners.Add (listener);
+		}
 
 		[Register ("android/view/Window$OnFrameMetricsAvailableListener", "", "")]
 		public interface IOnFrameMetricsAvailableListener : IJavaObject {
