@@ -321,6 +321,15 @@ namespace App.Daltefen.Runtime.Kotlin.Fonts {
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 
+		// Metadata.xml XPath field reference: path="/api/package[@name='app.daltefen.runtime.kotlin.fonts']/class[@name='FontHelper']/field[@name='Companion']"
+		[global::Android.Runtime.Register ("Companion")]
+		public static global::App.Daltefen.Runtime.Kotlin.Fonts.FontHelper.Companion CompanionInstance {
+			get {
+				var __v = _members.StaticFields.GetObjectValue ("Companion.Lapp/daltefen/runtime/kotlin/fonts/FontHelper$Companion;");
+				return global::Java.Lang.Object.GetObject<global::App.Daltefen.Runtime.Kotlin.Fonts.FontHelper.Companion> (__v.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef)!;
+			}
+		}
+
 		// Metadata.xml XPath class reference: path="/api/package[@name='app.daltefen.runtime.kotlin.fonts']/class[@name='FontHelper.Companion']"
 		[global::Android.Runtime.Register ("app/daltefen/runtime/kotlin/fonts/FontHelper$Companion", DoNotGenerateAcw=true)]
 		public sealed class Companion : global::Java.Lang.Object {

@@ -55,6 +55,14 @@ namespace Android.App {
 	}
 }
 
+namespace Android.OS {
+	public static class Environment {
+		/// <summary>Host control: the folder that stands for the device's /system (its etc/fonts.xml and fonts/).</summary>
+		public static string RootPath { get; set; } = "/system";
+		public static Java.IO.File RootDirectory => new Java.IO.File (RootPath);
+	}
+}
+
 namespace Android.Util {
 	[Register ("android/util/AttributeSet", "", "")]
 	public interface IAttributeSet : IJavaObject { }

@@ -37,10 +37,18 @@ namespace Java.Lang {
 			handle = IntPtr.Zero;
 		}
 
-		/// <summary>Two peers are equal when they stand for the same Java object.</summary>
+		/// <summary>Java's equals: peers of the same Java object, or of Java objects that are equal.</summary>
 		public override bool Equals (object? obj)
-			=> obj is IJavaObject o && handle != IntPtr.Zero && o.Handle != IntPtr.Zero && ReferenceEquals (Jvm.Deref (handle), Jvm.Deref (o.Handle)) || ReferenceEquals (this, obj);
-		public override int GetHashCode () => handle == IntPtr.Zero ? RuntimeHelpers.GetHashCode (this) : RuntimeHelpers.GetHashCode (Jvm.Deref (handle)!);
+		{
+			if (ReferenceEquals (this, obj))
+				return true;
+			if (obj is not IJavaObject o || handle == IntPtr.Zero || o.Handle == IntPtr.Zero)
+				return false;
+			object mine = Jvm.Deref (handle)!, theirs = Jvm.Deref (o.Handle)!;
+			return IsOwn ? ReferenceEquals (mine, theirs) : mine.Equals (theirs);
+		}
+		public override int GetHashCode () => handle == IntPtr.Zero || IsOwn ? RuntimeHelpers.GetHashCode (this) : Jvm.Deref (handle)!.GetHashCode ();
+		bool IsOwn => ReferenceEquals (Jvm.Deref (handle), this);
 	}
 
 	[Register ("java/lang/Throwable", DoNotGenerateAcw = true)]
