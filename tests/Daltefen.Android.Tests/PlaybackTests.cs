@@ -145,8 +145,35 @@ public class StateMachineTests {
 		var site = Assert.IsType<DaltefenOpenURLEvent> (events [1]);
 		Assert.Equal (("https://example.invalid", "_blank"), (site.Url, site.Target));
 		Assert.Equal (EventType.OpenURLEvent, site.Type);
+		var report = new DaltefenEventReport (clicked.CppPointer, 0.25f);
+		Assert.Equal (("clicked", 0.25f, clicked.CppPointer), (report.Event.Name, report.Event.Delay, report.UnsafeCppPointer));
 		sm.Advance (0.016f);
 		Assert.Empty (sm.EventsReported);
+	}
+
+	[Fact]
+	public void EachKindOfStateArrivesAsItsOwnClass ()
+	{
+		const string kinds = """
+		{ "artboards": [ { "name": "A", "stateMachines": [ { "name": "S",
+		    "inputs": [ { "name": "go", "type": "trigger" } ],
+		    "layers": [ { "states": [ { "name": "a", "type": "entry" }, { "name": "b", "type": "any", "when": "go" } ] },
+		                { "states": [ { "name": "c" }, { "name": "d", "type": "blend1d", "when": "go" } ] },
+		                { "states": [ { "name": "e" }, { "name": "f", "type": "blendDirect", "when": "go" } ] } ] } ] } ] }
+		""";
+		var controller = new Controllers.DaltefenFileController ();
+		controller.SetDaltefenFile (Files.Load (kinds), "A");
+		controller.FireState ("S", "go", null);
+		controller.Advance (0);
+		var changed = controller.StateMachines [0].StatesChanged;
+		Assert.IsType<AnyState> (changed [0]);
+		Assert.True (changed [0].IsAnyState);
+		var blend = Assert.IsType<BlendState> (changed [1]);
+		Assert.True (blend.IsBlendState && blend.IsBlendState1D && !blend.IsBlendStateDirect);
+		Assert.True (changed [2].IsBlendStateDirect);
+		controller.Advance (0);
+		Assert.IsType<EntryState> (controller.StateMachines [0].StatesChanged [0]);
+		Assert.True (controller.StateMachines [0].StatesChanged [0].IsEntryState);
 	}
 
 	[Fact]

@@ -36,6 +36,12 @@ class AppTextureView : DaltefenTextureView {
 	}
 }
 
+/// <summary>An app's view that does not play by default.</summary>
+class QuietView : DaltefenAnimationView {
+	public QuietView (Context context) : base (context, null!) { }
+	public override bool DefaultAutoplay => false;
+}
+
 public class ViewTests {
 	static DaltefenAnimationView Loaded (Activity activity, bool autoplay = true, string? stateMachine = "Button")
 	{
@@ -71,6 +77,15 @@ public class ViewTests {
 		Assert.Equal (Fit.Contain!.Ordinal (), defaults.FitIndexDefault);
 		Assert.Equal (Loop.Auto.Ordinal (), defaults.LoopIndexDefault);
 		Assert.Equal (RendererType.Daltefen.Value, defaults.RendererIndexDefault);
+	}
+
+	[Fact]
+	public void AnAppsViewChoosesItsDefaultAutoplay ()
+	{
+		var view = new QuietView (new Activity ());
+		Assert.False (view.Autoplay);
+		Assert.False (view.GetRendererAttributes ().Autoplay);
+		Assert.True (new DaltefenAnimationView (new Activity (), null!).Autoplay);
 	}
 
 	[Fact]
@@ -248,6 +263,11 @@ public class ViewTests {
 		renderer.Advance (0.25f);
 		Assert.Equal (1f, view.Animations [0].Time, 3);
 		renderer.Draw ();
+		var texture = new global::Android.Graphics.SurfaceTexture (400, 300);
+		view.OnSurfaceTextureSizeChanged (texture, 400, 300);
+		Assert.Equal ((400f, 300f), (renderer.Width, renderer.Height));
+		view.OnSurfaceTextureUpdated (texture);
+		Assert.Equal (1, ((DaltefenRuntime.DaltefenTextureViewJ) Java.Host.Jvm.Deref (view.Handle)!).SurfaceUpdates);
 		activity.Finish ();
 		Assert.False (renderer.HasCppObject);
 		Choreographer.Instance.RunFrames (1);

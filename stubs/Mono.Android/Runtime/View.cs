@@ -72,7 +72,7 @@ namespace DaltefenRuntime {
 		{
 			LifecycleObserver = new DaltefenViewLifecycleObserverJ (new List<object?> { Controller });
 			(context as Android.App.Activity)?.Lifecycle.AddObserver (LifecycleObserver);
-			Controller.Autoplay = Attributes.Autoplay;
+			Controller.Autoplay = Attributes.Autoplay = (bool) Jvm.CallVirtual (this, "getDefaultAutoplay.()Z")!;
 		}
 
 		[Java ("(Lapp/daltefen/runtime/kotlin/DaltefenAnimationView$Builder;)V")]
@@ -170,7 +170,7 @@ namespace DaltefenRuntime {
 		[Java ("isPlaying.()Z")] public bool IsPlaying () => Controller.IsAdvancing ();
 		[Java ("getAutoplay.()Z")] public bool GetAutoplay () => Controller.Autoplay;
 		[Java ("setAutoplay.(Z)V")] public void SetAutoplay (bool value) => Controller.Autoplay = Attributes.Autoplay = value;
-		[Java ("getDefaultAutoplay.()Z")] public bool GetDefaultAutoplay () => RendererAttributesJ.Defaults ().Autoplay;
+		[Java ("getDefaultAutoplay.()Z")] public bool GetDefaultAutoplay () => true;
 		[Java ("getFit.()Lapp/daltefen/runtime/kotlin/core/Fit;")] public FitJ GetFit () => Controller.Fit;
 		[Java ("setFit.(Lapp/daltefen/runtime/kotlin/core/Fit;)V")] public void SetFit (FitJ value) => Controller.Fit = Attributes.Fit = value;
 		[Java ("getAlignment.()Lapp/daltefen/runtime/kotlin/core/Alignment;")] public AlignmentJ GetAlignment () => Controller.Alignment;
