@@ -124,8 +124,6 @@ namespace Android.Views {
 	public sealed class Surface : Java.Lang.Object {
 		public Surface (Android.Graphics.SurfaceTexture texture) { Texture = texture; }
 		public Android.Graphics.SurfaceTexture Texture { get; }
-		public bool IsValid { get; internal set; } = true;
-		public void Release () => IsValid = false;
 	}
 
 	[Register ("android/view/FrameMetrics", DoNotGenerateAcw = true)]
@@ -226,7 +224,6 @@ namespace AndroidX.Lifecycle {
 		readonly List<object> observers = new ();
 		public State CurrentState { get; private set; } = State.Initialized;
 		public void AddObserver (IDefaultLifecycleObserver observer) => AddObserver (Jvm.ToJava (observer)!);
-		public void RemoveObserver (IDefaultLifecycleObserver observer) => observers.Remove (Jvm.ToJava (observer)!);
 		internal void AddObserver (object javaObserver) { if (!observers.Contains (javaObserver)) observers.Add (javaObserver); }
 
 		internal void MoveTo (ILifecycleOwner owner, State target)

@@ -76,8 +76,6 @@ namespace Java.Host {
 				DeleteRef (handle);
 		}
 
-		public static int LiveReferences { get { lock (gate) return refs.Count; } }
-
 		internal static JniObjectReference Ref (object? value) => new JniObjectReference (NewRef (value));
 
 		// ---- classes and exceptions ----
@@ -231,7 +229,7 @@ namespace Java.Host {
 
 		// ---- peers ----
 
-		static bool IsBinding (Type t) => t.GetCustomAttribute<RegisterAttribute> (false) is { DoNotGenerateAcw: true };
+		internal static bool IsBinding (Type t) => t.GetCustomAttribute<RegisterAttribute> (false) is { DoNotGenerateAcw: true };
 
 		/// <summary>A managed type whose instances are their own Java objects (Android value classes, the device).</summary>
 		internal static bool IsOwnJavaObject (Type t) => JClass.Of (t) != null && typeof (IJavaObject).IsAssignableFrom (t);
@@ -395,8 +393,6 @@ namespace Java.Host {
 			}
 		}
 
-		static bool IsBinding (Type t) => t.GetCustomAttribute<RegisterAttribute> (false) is { DoNotGenerateAcw: true };
-
 		static Delegate? Resolve (Type type, string id)
 		{
 			const BindingFlags all = BindingFlags.DeclaredOnly | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
@@ -423,7 +419,7 @@ namespace Java.Host {
 			var root = m.GetBaseDefinition ();
 			const BindingFlags all = BindingFlags.DeclaredOnly | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
 			for (var t = type; t != null && t != m.DeclaringType; t = t.BaseType)
-				if (!IsBinding (t) && t.GetMethods (all).Any (x => x.GetBaseDefinition () == root))
+				if (!Jvm.IsBinding (t) && t.GetMethods (all).Any (x => x.GetBaseDefinition () == root))
 					return true;
 			return false;
 		}

@@ -9,21 +9,12 @@ using Java.Host;
 
 namespace DaltefenRuntime {
 
-	/// <summary>The native renderer: what was drawn into it and the canvas calls made on it.</summary>
+	/// <summary>The native renderer: the artboards drawn into it and the canvas calls made on it.</summary>
 	public sealed class RendererModel {
-		public int Draws;
-		public string? LastArtboard;
-		public FitJ? LastFit;
-		public AlignmentJ? LastAlignment;
+		public readonly List<string> Drawn = new ();
 		public readonly List<string> Canvas = new ();
 
-		public void Drew (string artboard, FitJ fit, AlignmentJ alignment, float scale)
-		{
-			Draws++;
-			LastArtboard = artboard;
-			LastFit = fit;
-			LastAlignment = alignment;
-		}
+		public void Drew (string artboard, FitJ fit, AlignmentJ alignment, float scale) => Drawn.Add ($"{artboard} {fit} {alignment} {scale}");
 	}
 
 	[JavaClass ("app/daltefen/runtime/kotlin/renderers/Renderer")]
