@@ -84,7 +84,7 @@ public class AssetTests {
 	public void FallbackLoaderTriesEachLoaderInOrder ()
 	{
 		var context = new Context ();
-		context.AddRawResource (7, "body-2", Ttf);
+		context.AddRawResource (7, Ttf, "body-2");
 		var first = new AppLoader ();
 		first.Bytes ["logo"] = Png (4, 4);
 		var fallback = new FallbackAssetLoader (context, true, first);

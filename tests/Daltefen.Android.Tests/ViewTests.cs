@@ -54,7 +54,7 @@ public class ViewTests {
 	public void BuilderMakesAViewWithWhatItWasGiven ()
 	{
 		var activity = new Activity ();
-		activity.AddRawResource (5, "button", Files.Bytes ());
+		activity.AddRawResource (5, Files.Bytes ());
 		var loader = new AppLoader ();
 		var view = new DaltefenAnimationView.Builder (activity)
 			.SetResource (new Java.Lang.Integer (5)).SetArtboardName ("Main").SetAnimationName ("idle").SetStateMachineName ("Button")
@@ -118,7 +118,7 @@ public class ViewTests {
 		Assert.False (view.IsPlaying);
 		Assert.Equal (file, view.File);
 
-		activity.AddRawResource (9, "button", Files.Bytes ());
+		activity.AddRawResource (9, Files.Bytes ());
 		var loader = new AppLoader ();
 		view.SetAssetLoader (loader);
 		view.SetDaltefenResource (9, "Main", "idle", null!, true, Fit.Contain!, Alignment.Center, Loop.Auto);

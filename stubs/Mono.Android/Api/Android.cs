@@ -15,8 +15,13 @@ namespace Android.Content {
 		readonly Dictionary<int, byte []> raw = new ();
 		readonly Dictionary<string, int> rawNames = new ();
 		public Context () { }
-		/// <summary>Host control: the app ships a raw resource (res/raw/name) under an id.</summary>
-		public void AddRawResource (int id, string name, byte [] bytes) { raw [id] = bytes; rawNames [name] = id; }
+		/// <summary>Host control: the app ships a raw resource under an id (and its res/raw file name).</summary>
+		public void AddRawResource (int id, byte [] bytes, string? name = null)
+		{
+			raw [id] = bytes;
+			if (name != null)
+				rawNames [name] = id;
+		}
 		/// <summary>The id of a raw resource by its name (Resources.getIdentifier).</summary>
 		public int? RawResourceId (string name) => rawNames.TryGetValue (name, out var id) ? id : null;
 		/// <summary>The bytes of a raw resource (Resources.openRawResource).</summary>
