@@ -309,9 +309,10 @@ public class ViewTests {
 
 		var file = Files.Load ();
 		file.FirstArtboard!.Draw (renderer.CppPointer, Fit.Fill, Alignment.TopLeft, 1);
+		renderer.Delete ();
+		Assert.False (renderer.HasCppObject || renderer.IsPlaying);
 		activity.Finish ();
 		Assert.Equal (new [] { "available 320x240", "destroyed" }, view.Surface);
-		Assert.False (renderer.HasCppObject);
 		Assert.ThrowsAny<Java.Lang.Throwable> (() => file.FirstArtboard!.Draw (renderer.CppPointer));
 	}
 
