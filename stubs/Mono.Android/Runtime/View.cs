@@ -189,7 +189,6 @@ namespace DaltefenRuntime {
 		{
 			Controller.TargetBounds = new Android.Graphics.RectF (0, 0, width, height);
 			Controller.LayoutScaleFactorAutomatic = activity.Density;
-			activity.Lifecycle.AddObserver (LifecycleObserver);
 			base.OnAttached (activity, width, height);
 		}
 
