@@ -152,6 +152,7 @@ public class ControllerTests {
 		Assert.Equal (0, c.Listeners!.Size ());
 		c.Play ("idle", Loop.Auto, Direction.Auto, false, false);
 		c.Advance (1.9f);
+		Assert.Throws<InvalidCastException> (() => ((IObservable) c).RegisterListener (new Java.Lang.Object ()));
 		((IObservable) c).RegisterListener (listener);
 		c.Advance (0.2f);
 		Assert.Equal (new [] { "loop idle", "advance" }, listener.Heard.Skip (9));

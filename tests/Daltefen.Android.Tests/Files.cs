@@ -26,6 +26,9 @@ static class Files {
 	  "assets": [ { "name": "logo", "type": "image", "uniqueFilename": "logo-1.png" } ] }
 	""";
 
+	/// <summary>One artboard with one animation and no state machine.</summary>
+	public const string Solo = """{ "artboards": [ { "name": "Solo", "width": 1, "height": 1, "animations": [ { "name": "idle", "fps": 10, "duration": 10, "loop": "LOOP" } ] } ] }""";
+
 	public static byte [] Bytes (string json = Button) => Encoding.UTF8.GetBytes (json);
 
 	public static File Load (string json = Button, FileAssetLoader? loader = null) => new File (Bytes (json), RendererType.Daltefen, loader);

@@ -100,6 +100,10 @@ public class LinearAnimationTests {
 		swing.Direction = Direction.Backwards;
 		Assert.Equal (Loop.Loop2, swing.Advance (0.5f));
 		Assert.Equal (0.75f, swing.Time, 3);
+		swing.Loop = Loop.Pingpong;
+		Assert.Equal (Loop.Pingpong, swing.Advance (1.9f));
+		Assert.Equal (0.85f, swing.Time, 3);
+		Assert.Equal (Direction.Backwards, swing.Direction);
 		swing.Mix = 0.25f;
 		swing.Apply ();
 		Assert.Equal (0.25f, swing.Mix);

@@ -117,6 +117,8 @@ public class ViewTests {
 		Assert.Equal ("Second", view.ArtboardName);
 		Assert.False (view.IsPlaying);
 		Assert.Equal (file, view.File);
+		view.SetDaltefenBytes (Files.Bytes (Files.Solo), null!, null!, null!, true, Fit.Contain!, Alignment.Center, Loop.Pingpong);
+		Assert.Equal (Loop.Pingpong, view.Animations.Single ().Loop);
 
 		activity.AddRawResource (9, Files.Bytes ());
 		var loader = new AppLoader ();

@@ -137,7 +137,11 @@ namespace Java.Interop {
 		{
 			if (instance == null || instance is TResult r)
 				return (TResult?) instance;
-			return (TResult?) Jvm.PeerFor (Jvm.Deref (instance.Handle), typeof (TResult), true);
+			var o = Jvm.Deref (instance.Handle)!;
+			// As Java's checkcast: the Java object must be of TResult's Java class or implement its interface.
+			if (Jvm.JavaName (typeof (TResult)) is string name && !Jvm.IsInstanceOf (o, name))
+				throw new InvalidCastException ($"Unable to convert instance of type '{instance.GetType ()}' to type '{typeof (TResult)}'.");
+			return (TResult?) Jvm.PeerFor (o, typeof (TResult), true);
 		}
 	}
 

@@ -91,6 +91,22 @@ namespace Java.Host {
 			return new JavaThrow (t);
 		}
 
+		/// <summary>The Java name of a stand-in Java class or of a bound managed type.</summary>
+		public static string? JavaName (Type t) => t.GetCustomAttribute<JavaClassAttribute> (false)?.Name ?? t.GetCustomAttribute<RegisterAttribute> (false)?.Name;
+
+		/// <summary>Java's instanceof: the object's classes and interfaces, and those of an app object's managed type.</summary>
+		public static bool IsInstanceOf (object o, string javaName)
+		{
+			var types = new List<Type> { o.GetType () };
+			if (o is JObject { Acw: true, Peer: not null } acw)
+				types.Add (acw.Peer.GetType ());
+			foreach (var type in types)
+				for (var t = type; t != null; t = t.BaseType)
+					if (JavaName (t) == javaName || t.GetInterfaces ().Any (i => JavaName (i) == javaName))
+						return true;
+			return javaName == "java/lang/Object";
+		}
+
 		/// <summary>Where Java hands back to managed code, a Java throwable arrives as its managed peer.</summary>
 		static Exception ToManaged (Exception e)
 		{

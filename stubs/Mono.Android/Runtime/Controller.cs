@@ -120,7 +120,7 @@ namespace DaltefenRuntime {
 				AutoplayNow ();
 		}
 
-		/// <summary>Plays the artboard's first state machine, or else its first animation.</summary>
+		/// <summary>Plays the artboard's first state machine, or else its first animation, with the controller's loop.</summary>
 		[Java ("autoplay.()V")]
 		public void AutoplayNow ()
 		{
@@ -128,9 +128,9 @@ namespace DaltefenRuntime {
 			if (a == null)
 				return;
 			if (a.GetStateMachineCount () > 0)
-				PlayInstance (StateMachine (a.GetStateMachineNames () [0] as string ?? ""), LoopJ.AUTO, DirectionJ.AUTO, true);
+				PlayInstance (StateMachine (a.GetStateMachineNames () [0] as string ?? ""), Loop, DirectionJ.AUTO, true);
 			else if (a.GetAnimationCount () > 0)
-				PlayInstance (Animation (a.GetAnimationNames () [0] as string ?? ""), LoopJ.AUTO, DirectionJ.AUTO, false);
+				PlayInstance (Animation (a.GetAnimationNames () [0] as string ?? ""), Loop, DirectionJ.AUTO, false);
 		}
 
 		void Reset ()

@@ -235,9 +235,13 @@ namespace DaltefenRuntime {
 				if (Time < start) { Time = end - (start - Time) % range; return "LOOP"; }
 				return null;
 			case "PINGPONG":
-				if (Time > end) { Time = Math.Max (start, end - (Time - end)); Direction = "BACKWARDS"; return "PINGPONG"; }
-				if (Time < start) { Time = Math.Min (end, start + (start - Time)); Direction = "FORWARDS"; return "PINGPONG"; }
-				return null;
+				if (range <= 0) { Time = start; return null; }
+				if (Time >= start && Time <= end) return null;
+				// Turns at each end as often as the step crosses one: fold the time over a period of two ranges.
+				float p = ((Time - start) % (2 * range) + 2 * range) % (2 * range);
+				Time = p <= range ? start + p : end - (p - range);
+				Direction = (p <= range) == (sign > 0) ? "FORWARDS" : "BACKWARDS";
+				return "PINGPONG";
 			default:
 				if (Time >= end) { Time = end; return before < end ? "ONESHOT" : null; }
 				if (Time <= start && sign < 0) { Time = start; return before > start ? "ONESHOT" : null; }
