@@ -15,6 +15,15 @@ public abstract class ResourceType : Java.Lang.Object {
 	/// </summary>
 	static readonly JniPeerMembers _members = new XAPeerMembers ("app/daltefen/runtime/kotlin/ResourceType", typeof (ResourceType));
 
+	// Metadata.xml XPath field reference: path="/api/package[@name='app.daltefen.runtime.kotlin']/class[@name='ResourceType']/field[@name='Companion']"
+	[Register ("Companion")]
+	public static global::Daltefen.Android.ResourceType.Companion CompanionInstance {
+		get {
+			var __v = _members.StaticFields.GetObjectValue ("Companion.Lapp/daltefen/runtime/kotlin/ResourceType$Companion;");
+			return global::Java.Lang.Object.GetObject<global::Daltefen.Android.ResourceType.Companion> (__v.Handle, JniHandleOwnership.TransferLocalRef)!;
+		}
+	}
+
 	/// <summary>
 	/// Hides the base class handle so code that asks for this type's Java class gets the
 	/// ResourceType class, not the generic object class.

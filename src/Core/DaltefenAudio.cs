@@ -42,6 +42,15 @@ namespace Daltefen.Android.Core {
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("app/daltefen/runtime/kotlin/core/DaltefenAudio", typeof (global::Daltefen.Android.Core.DaltefenAudio));
 
+		// Metadata.xml XPath field reference: path="/api/package[@name='app.daltefen.runtime.kotlin.core']/class[@name='DaltefenAudio']/field[@name='Companion']"
+		[Register ("Companion")]
+		public static global::Daltefen.Android.Core.DaltefenAudio.Companion CompanionInstance {
+			get {
+				var __v = _members.StaticFields.GetObjectValue ("Companion.Lapp/daltefen/runtime/kotlin/core/DaltefenAudio$Companion;");
+				return global::Java.Lang.Object.GetObject<global::Daltefen.Android.Core.DaltefenAudio.Companion> (__v.Handle, JniHandleOwnership.TransferLocalRef)!;
+			}
+		}
+
 		// This class is generated from Kotlin.
 		[global::Android.Runtime.Register ("app/daltefen/runtime/kotlin/core/DaltefenAudio$Companion", DoNotGenerateAcw=true)]
 		public sealed partial class Companion : global::Java.Lang.Object {

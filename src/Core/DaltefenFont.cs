@@ -33,6 +33,15 @@ public sealed class DaltefenFont : global::Daltefen.Android.Core.NativeObject {
 
 	internal DaltefenFont (IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
+	// Metadata.xml XPath field reference: path="/api/package[@name='app.daltefen.runtime.kotlin.core']/class[@name='DaltefenFont']/field[@name='Companion']"
+	[global::Android.Runtime.Register ("Companion")]
+	public static global::Daltefen.Android.Core.DaltefenFont.Companion CompanionInstance {
+		get {
+			var __v = _members.StaticFields.GetObjectValue ("Companion.Lapp/daltefen/runtime/kotlin/core/DaltefenFont$Companion;");
+			return global::Java.Lang.Object.GetObject<global::Daltefen.Android.Core.DaltefenFont.Companion> (__v.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef)!;
+		}
+	}
+
 	/// <summary>
 	/// Peer for the Java companion object holding the factory; calls need a bound Companion
 	/// instance, not a static.

@@ -33,6 +33,15 @@ public sealed class DaltefenRenderImage : global::Daltefen.Android.Core.NativeOb
 
 	internal DaltefenRenderImage (IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
+	// Metadata.xml XPath field reference: path="/api/package[@name='app.daltefen.runtime.kotlin.core']/class[@name='DaltefenRenderImage']/field[@name='Companion']"
+	[global::Android.Runtime.Register ("Companion")]
+	public static global::Daltefen.Android.Core.DaltefenRenderImage.Companion CompanionInstance {
+		get {
+			var __v = _members.StaticFields.GetObjectValue ("Companion.Lapp/daltefen/runtime/kotlin/core/DaltefenRenderImage$Companion;");
+			return global::Java.Lang.Object.GetObject<global::Daltefen.Android.Core.DaltefenRenderImage.Companion> (__v.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef)!;
+		}
+	}
+
 	/// <summary>
 	/// Peer for the Java companion object whose instance method builds images from bytes.
 	/// </summary>

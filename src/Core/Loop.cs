@@ -100,6 +100,15 @@ namespace Daltefen.Android.Core {
     /// </summary>
     static readonly JniPeerMembers _members = new XAPeerMembers ("app/daltefen/runtime/kotlin/core/Loop", typeof (Loop));
 
+    // Metadata.xml XPath field reference: path="/api/package[@name='app.daltefen.runtime.kotlin.core']/class[@name='Loop']/field[@name='Companion']"
+    [Register ("Companion")]
+    public static global::Daltefen.Android.Core.Loop.Companion CompanionInstance {
+      get {
+        var __v = _members.StaticFields.GetObjectValue ("Companion.Lapp/daltefen/runtime/kotlin/core/Loop$Companion;");
+        return global::Java.Lang.Object.GetObject<global::Daltefen.Android.Core.Loop.Companion> (__v.Handle, JniHandleOwnership.TransferLocalRef)!;
+      }
+    }
+
     /// <java-name>
     /// AUTO
     /// </java-name>

@@ -81,6 +81,25 @@ public class AssetTests {
 	}
 
 	[Fact]
+	public void CompanionsMakeWhatAnAssetHoldsFromBytes ()
+	{
+		var loader = new AppLoader ();
+		Files.Load (WithAssets, loader);
+		var logo = (ImageAsset) loader.Seen [0];
+		logo.Image = DaltefenRenderImage.CompanionInstance.Make (Png (5, 4), RendererType.Daltefen)!;
+		Assert.Equal ((5f, 4f), (logo.Width, logo.Height));
+		Assert.Null (DaltefenRenderImage.CompanionInstance.Make (Ttf, RendererType.Daltefen));
+		var body = (FontAsset) loader.Seen [1];
+		body.Font = DaltefenFont.CompanionInstance.Make (Ttf, RendererType.Daltefen)!;
+		Assert.NotNull (body.Font);
+		Assert.Null (DaltefenFont.CompanionInstance.Make (Wav, RendererType.Daltefen));
+		var click = (AudioAsset) loader.Seen [2];
+		click.Audio = DaltefenAudio.CompanionInstance.Make (Wav, RendererType.Daltefen);
+		Assert.NotNull (click.Audio);
+		Assert.ThrowsAny<Java.Lang.Throwable> (() => DaltefenAudio.CompanionInstance.Make (Png (1, 1), RendererType.Daltefen));
+	}
+
+	[Fact]
 	public void FallbackLoaderTriesEachLoaderInOrder ()
 	{
 		var context = new Context ();

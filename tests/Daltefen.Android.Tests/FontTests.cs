@@ -4,6 +4,12 @@ using IO = System.IO;
 
 namespace Daltefen.Android.Tests;
 
+/// <summary>An app's strategy: the system font of the weight asked for.</summary>
+class SystemWeightPicker : Java.Lang.Object, IFontFallbackStrategy {
+	public IList<byte []?>? GetFont (Fonts.Weight? weight)
+		=> new List<byte []?> { FontHelper.CompanionInstance.GetFallbackFontBytes (new Fonts.FontOpts (null, null, weight, null)) };
+}
+
 public class FontTests : IDisposable {
 	readonly string root = IO.Directory.CreateTempSubdirectory ().FullName;
 
@@ -88,6 +94,33 @@ public class FontTests : IDisposable {
 		Assert.EndsWith ("Sans-Regular.ttf", System.Text.Encoding.ASCII.GetString (helper.GetFallbackFontBytes (new Fonts.FontOpts ())!));
 		Assert.Null (helper.GetFallbackFont (new Fonts.FontOpts ("fantasy", null, null, null)));
 		Assert.Null (helper.GetFallbackFontBytes (new Fonts.FontOpts ("sans-serif", null, null, "oblique")));
+	}
+
+	[Fact]
+	public void WeightAndOptionsCompanionsGiveTheirValues ()
+	{
+		var weights = Fonts.Weight.CompanionInstance;
+		Assert.Equal ((400, 700, 550), (weights.NORMAL.GetWeight (), weights.BOLD.GetWeight (), weights.FromInt (550).GetWeight ()));
+		Assert.Equal (300, weights.FromString ("300")!.GetWeight ());
+		Assert.Null (weights.FromString ("heavy"));
+		var defaults = Fonts.FontOpts.CompanionInstance.DEFAULT;
+		Assert.Equal ((null, null, 400, "normal"), (defaults.FamilyName, defaults.Lang, defaults.Weight.GetWeight (), defaults.Style));
+		Assert.True (global::Daltefen.Android.Core.Daltefen.Instance.SetFallbackFont (defaults));
+	}
+
+	[Fact]
+	public void PickFontAsksTheAppsStrategy ()
+	{
+		var strategies = IFontFallbackStrategy.CompanionInstance;
+		Assert.Null (strategies.PickFont (400));
+		var picker = new SystemWeightPicker ();
+		strategies.StylePicker = picker;
+		try {
+			Assert.Same (picker, strategies.StylePicker);
+			Assert.EndsWith ("Sans-Bold.ttf", System.Text.Encoding.ASCII.GetString (strategies.PickFont (700)!.Single ()!));
+		} finally {
+			strategies.StylePicker = null;
+		}
 	}
 
 	[Fact]

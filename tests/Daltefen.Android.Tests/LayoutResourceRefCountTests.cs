@@ -54,6 +54,16 @@ public class ResourceTypeTests {
 		Assert.Equal (file, new ResourceType.ResourceDaltefenFile (file).File);
 		Assert.Equal ("https://cdn.invalid/a", new ResourceType.ResourceUrl ("https://cdn.invalid/a").Url);
 	}
+
+	[Fact]
+	public void MakeMaybeResourceTurnsAValueIntoItsResource ()
+	{
+		var companion = ResourceType.CompanionInstance;
+		Assert.Equal (7, Assert.IsType<ResourceType.ResourceId> (companion.MakeMaybeResource (new Java.Lang.Integer (7))).Id);
+		var file = Files.Load ();
+		Assert.Equal (file, Assert.IsType<ResourceType.ResourceDaltefenFile> (companion.MakeMaybeResource (file)).File);
+		Assert.Null (companion.MakeMaybeResource (new Java.Lang.Object ()));
+	}
 }
 
 public class RefCountTests {

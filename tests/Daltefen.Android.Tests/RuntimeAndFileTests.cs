@@ -27,6 +27,15 @@ public class RuntimeAndFileTests {
 	}
 
 	[Fact]
+	public void FromIndexGivesTheConstantInDeclarationOrder ()
+	{
+		Assert.Equal (RendererType.Canvas, RendererType.CompanionInstance.FromIndex (2));
+		Assert.ThrowsAny<Java.Lang.Throwable> (() => RendererType.CompanionInstance.FromIndex (3));
+		Assert.Equal (Loop.Pingpong, Loop.CompanionInstance.FromIndex (2));
+		Assert.Null (Loop.CompanionInstance.FromIndex (-1));
+	}
+
+	[Fact]
 	public void LoadedFileHasTheArtboardsOfItsBytes ()
 	{
 		var file = Files.Load ();

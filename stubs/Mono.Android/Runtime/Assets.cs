@@ -82,6 +82,8 @@ namespace DaltefenRuntime {
 
 	[JavaClass ("app/daltefen/runtime/kotlin/core/DaltefenRenderImage")]
 	public sealed class DaltefenRenderImageJ : NativeObjectJ {
+		static readonly DaltefenRenderImageCompanionJ companion = new ();
+		[Java ("Companion.Lapp/daltefen/runtime/kotlin/core/DaltefenRenderImage$Companion;")] public static DaltefenRenderImageCompanionJ Companion => companion;
 		public DaltefenRenderImageJ (long p) : base (p) { }
 		public int Width => Model<Decoded> ().Width;
 		public int Height => Model<Decoded> ().Height;
@@ -97,8 +99,17 @@ namespace DaltefenRuntime {
 		}
 	}
 
+	/// <summary>Makes an image from bytes by decode's rule; null when they are no image.</summary>
+	[JavaClass ("app/daltefen/runtime/kotlin/core/DaltefenRenderImage$Companion")]
+	public sealed class DaltefenRenderImageCompanionJ : JObject {
+		[Java ("make.([BLapp/daltefen/runtime/kotlin/core/RendererType;)Lapp/daltefen/runtime/kotlin/core/DaltefenRenderImage;")]
+		public DaltefenRenderImageJ? Make (byte [] bytes, RendererTypeJ? type) => DaltefenRenderImageJ.Make (bytes, type ?? RendererTypeJ.Daltefen);
+	}
+
 	[JavaClass ("app/daltefen/runtime/kotlin/core/DaltefenFont")]
 	public sealed class DaltefenFontJ : NativeObjectJ {
+		static readonly DaltefenFontCompanionJ companion = new ();
+		[Java ("Companion.Lapp/daltefen/runtime/kotlin/core/DaltefenFont$Companion;")] public static DaltefenFontCompanionJ Companion => companion;
 		public DaltefenFontJ (long p) : base (p) { }
 		public static string? FontFormat (byte [] b)
 		{
@@ -110,8 +121,17 @@ namespace DaltefenRuntime {
 			=> FontFormat (b) is string f ? new DaltefenFontJ (Native.Alloc (new Decoded { Bytes = b, Format = f })) : null;
 	}
 
+	/// <summary>Makes a font from bytes by decode's rule; null when they are no font.</summary>
+	[JavaClass ("app/daltefen/runtime/kotlin/core/DaltefenFont$Companion")]
+	public sealed class DaltefenFontCompanionJ : JObject {
+		[Java ("make.([BLapp/daltefen/runtime/kotlin/core/RendererType;)Lapp/daltefen/runtime/kotlin/core/DaltefenFont;")]
+		public DaltefenFontJ? Make (byte [] bytes, RendererTypeJ? type) => DaltefenFontJ.Make (bytes, type ?? RendererTypeJ.Daltefen);
+	}
+
 	[JavaClass ("app/daltefen/runtime/kotlin/core/DaltefenAudio")]
 	public sealed class DaltefenAudioJ : NativeObjectJ {
+		static readonly DaltefenAudioCompanionJ companion = new ();
+		[Java ("Companion.Lapp/daltefen/runtime/kotlin/core/DaltefenAudio$Companion;")] public static DaltefenAudioCompanionJ Companion => companion;
 		public DaltefenAudioJ (long p) : base (p) { }
 		public static DaltefenAudioJ? Make (byte [] b, RendererTypeJ type)
 		{
@@ -119,6 +139,14 @@ namespace DaltefenRuntime {
 			string? format = head.StartsWith ("RIFF") && head.EndsWith ("WAVE") ? "wav" : head.StartsWith ("OggS") ? "ogg" : head.StartsWith ("ID3") ? "mp3" : null;
 			return format == null ? null : new DaltefenAudioJ (Native.Alloc (new Decoded { Bytes = b, Format = format }));
 		}
+	}
+
+	/// <summary>Makes audio from bytes by decode's rule; its result is never null, so other bytes throw.</summary>
+	[JavaClass ("app/daltefen/runtime/kotlin/core/DaltefenAudio$Companion")]
+	public sealed class DaltefenAudioCompanionJ : JObject {
+		[Java ("make.([BLapp/daltefen/runtime/kotlin/core/RendererType;)Lapp/daltefen/runtime/kotlin/core/DaltefenAudio;")]
+		public DaltefenAudioJ Make (byte [] bytes, RendererTypeJ? type)
+			=> DaltefenAudioJ.Make (bytes, type ?? RendererTypeJ.Daltefen) ?? throw Jvm.Throw ("java/lang/IllegalArgumentException", "Not audio bytes.");
 	}
 
 	[JavaClass ("app/daltefen/runtime/kotlin/core/FileAssetLoader")]

@@ -14,6 +14,9 @@ namespace DaltefenRuntime {
 			=> all.FirstOrDefault (e => e.Name == name) ?? throw Jvm.Throw ("java/lang/IllegalArgumentException", $"No enum constant {typeof (T).Name}.{name}");
 
 		public static T Named<T> (T [] all, string name) where T : JEnum => all.First (e => e.Name == name);
+
+		/// <summary>The constant at the index in declaration order, or null.</summary>
+		public static T? FromIndex<T> (T [] all, int index) where T : JEnum => index >= 0 && index < all.Length ? all [index] : null;
 	}
 
 	[JavaClass ("app/daltefen/runtime/kotlin/core/Loop")]
@@ -25,6 +28,14 @@ namespace DaltefenRuntime {
 		[Java ("AUTO.Lapp/daltefen/runtime/kotlin/core/Loop;")] public static LoopJ AUTO => All [3];
 		[Java ("values.()[Lapp/daltefen/runtime/kotlin/core/Loop;")] public static object [] Values () => All.ToArray<object> ();
 		[Java ("valueOf.(Ljava/lang/String;)Lapp/daltefen/runtime/kotlin/core/Loop;")] public static LoopJ ValueOf (string name) => Enums.ValueOf (All, name);
+		static readonly LoopCompanionJ companion = new ();
+		[Java ("Companion.Lapp/daltefen/runtime/kotlin/core/Loop$Companion;")] public static LoopCompanionJ Companion => companion;
+	}
+
+	/// <summary>An index with no constant gives null, as the nullable result allows.</summary>
+	[JavaClass ("app/daltefen/runtime/kotlin/core/Loop$Companion")]
+	public sealed class LoopCompanionJ : JObject {
+		[Java ("fromIndex.(I)Lapp/daltefen/runtime/kotlin/core/Loop;")] public LoopJ? FromIndex (int index) => Enums.FromIndex (LoopJ.All, index);
 	}
 
 	[JavaClass ("app/daltefen/runtime/kotlin/core/Direction")]
@@ -88,6 +99,16 @@ namespace DaltefenRuntime {
 		[Java ("values.()[Lapp/daltefen/runtime/kotlin/core/RendererType;")] public static object [] Values () => All.ToArray<object> ();
 		[Java ("valueOf.(Ljava/lang/String;)Lapp/daltefen/runtime/kotlin/core/RendererType;")] public static RendererTypeJ ValueOf (string name) => Enums.ValueOf (All, name);
 		[Java ("getValue.()I")] public int GetValue () => Ordinal;
+		static readonly RendererTypeCompanionJ companion = new ();
+		[Java ("Companion.Lapp/daltefen/runtime/kotlin/core/RendererType$Companion;")] public static RendererTypeCompanionJ Companion => companion;
+	}
+
+	/// <summary>The result is never null, so an index with no constant throws.</summary>
+	[JavaClass ("app/daltefen/runtime/kotlin/core/RendererType$Companion")]
+	public sealed class RendererTypeCompanionJ : JObject {
+		[Java ("fromIndex.(I)Lapp/daltefen/runtime/kotlin/core/RendererType;")]
+		public RendererTypeJ FromIndex (int index)
+			=> Enums.FromIndex (RendererTypeJ.All, index) ?? throw Jvm.Throw ("java/lang/IndexOutOfBoundsException", $"No renderer type at index {index}");
 	}
 
 	[JavaClass ("app/daltefen/runtime/kotlin/renderers/PointerEvents")]

@@ -21,6 +21,20 @@ namespace DaltefenRuntime {
 		[Java ("copy.(I)Lapp/daltefen/runtime/kotlin/fonts/Fonts$Weight;")] public WeightJ Copy (int weight) => new (weight);
 		public override bool Equals (object? obj) => obj is WeightJ w && w.Weight == Weight;
 		public override int GetHashCode () => Weight;
+		static readonly WeightCompanionJ companion = new ();
+		[Java ("Companion.Lapp/daltefen/runtime/kotlin/fonts/Fonts$Weight$Companion;")] public static WeightCompanionJ Companion => companion;
+
+		/// <summary>A weight as fonts.xml writes it (an integer); null when it is none.</summary>
+		public static WeightJ? Parse (string? value)
+			=> int.TryParse (value, System.Globalization.NumberStyles.Integer, System.Globalization.CultureInfo.InvariantCulture, out var w) ? new WeightJ (w) : null;
+	}
+
+	[JavaClass ("app/daltefen/runtime/kotlin/fonts/Fonts$Weight$Companion")]
+	public sealed class WeightCompanionJ : JObject {
+		[Java ("getNORMAL.()Lapp/daltefen/runtime/kotlin/fonts/Fonts$Weight;")] public WeightJ GetNormal () => new (400);
+		[Java ("getBOLD.()Lapp/daltefen/runtime/kotlin/fonts/Fonts$Weight;")] public WeightJ GetBold () => new (700);
+		[Java ("fromInt.(I)Lapp/daltefen/runtime/kotlin/fonts/Fonts$Weight;")] public WeightJ FromInt (int value) => new (value);
+		[Java ("fromString.(Ljava/lang/String;)Lapp/daltefen/runtime/kotlin/fonts/Fonts$Weight;")] public WeightJ? FromString (string? value) => WeightJ.Parse (value);
 	}
 
 	[JavaClass ("app/daltefen/runtime/kotlin/fonts/Fonts$Axis")]
@@ -61,6 +75,14 @@ namespace DaltefenRuntime {
 		[Java ("getStyle.()Ljava/lang/String;")] [Java ("component4.()Ljava/lang/String;")] public string? GetStyle () => Style;
 		[Java ("copy.(Ljava/lang/String;Ljava/lang/String;Lapp/daltefen/runtime/kotlin/fonts/Fonts$Weight;Ljava/lang/String;)Lapp/daltefen/runtime/kotlin/fonts/Fonts$FontOpts;")]
 		public FontOptsJ Copy (string? familyName, string? lang, WeightJ? weight, string? style) => new (familyName, lang, weight, style);
+		static readonly FontOptsCompanionJ companion = new ();
+		[Java ("Companion.Lapp/daltefen/runtime/kotlin/fonts/Fonts$FontOpts$Companion;")] public static FontOptsCompanionJ Companion => companion;
+	}
+
+	[JavaClass ("app/daltefen/runtime/kotlin/fonts/Fonts$FontOpts$Companion")]
+	public sealed class FontOptsCompanionJ : JObject {
+		/// <summary>The default options: no family or language, normal weight and style.</summary>
+		[Java ("getDEFAULT.()Lapp/daltefen/runtime/kotlin/fonts/Fonts$FontOpts;")] public FontOptsJ GetDefault () => new ();
 	}
 
 	[JavaClass ("app/daltefen/runtime/kotlin/fonts/Fonts$Family")]
@@ -134,7 +156,7 @@ namespace DaltefenRuntime {
 			foreach (var f in root.Elements ("family")) {
 				var fonts = new Dictionary<object, object?> ();
 				foreach (var font in f.Elements ("font")) {
-					var w = new WeightJ ((int?) font.Attribute ("weight") ?? 400);
+					var w = WeightJ.Parse ((string?) font.Attribute ("weight")) ?? new WeightJ ();
 					if (!fonts.TryGetValue (w, out var list))
 						fonts [w] = list = new List<object?> ();
 					var axes = font.Elements ("axis").Select (a => (object?) new AxisJ ((string) a.Attribute ("tag")!, (string) a.Attribute ("stylevalue")!)).ToList ();
@@ -142,7 +164,7 @@ namespace DaltefenRuntime {
 				}
 				families.Add (new FamilyJ ((string?) f.Attribute ("name") ?? "", (string?) f.Attribute ("variant"), (string?) f.Attribute ("lang"), fonts));
 			}
-			var aliases = root.Elements ("alias").Select (a => (object?) new AliasJ ((string) a.Attribute ("name")!, (string) a.Attribute ("to")!, new WeightJ ((int?) a.Attribute ("weight") ?? 400))).ToList ();
+			var aliases = root.Elements ("alias").Select (a => (object?) new AliasJ ((string) a.Attribute ("name")!, (string) a.Attribute ("to")!, WeightJ.Parse ((string?) a.Attribute ("weight")))).ToList ();
 			return new FamilySetJ ((string?) root.Attribute ("version"), families, aliases);
 		}
 	}
@@ -204,6 +226,25 @@ namespace DaltefenRuntime {
 
 		[Java ("getFallbackFontBytes.(Lapp/daltefen/runtime/kotlin/fonts/Fonts$FontOpts;)[B")]
 		public byte []? GetFallbackFontBytes (FontOptsJ opts) => GetFallbackFont (opts) is FontJ f ? GetFontBytes (f) : null;
+	}
+
+	/// <summary>The app's font fallback strategy, which the runtime asks for fonts of a weight.</summary>
+	[JavaClass ("app/daltefen/runtime/kotlin/fonts/FontFallbackStrategy")]
+	public interface IFontFallbackStrategyJ {
+		[Java ("Companion.Lapp/daltefen/runtime/kotlin/fonts/FontFallbackStrategy$Companion;")] public static FontFallbackStrategyCompanionJ Companion => FontFallbackStrategyCompanionJ.Instance;
+	}
+
+	[JavaClass ("app/daltefen/runtime/kotlin/fonts/FontFallbackStrategy$Companion")]
+	public sealed class FontFallbackStrategyCompanionJ : JObject {
+		public static readonly FontFallbackStrategyCompanionJ Instance = new ();
+		public object? StylePicker;
+		[Java ("getStylePicker.()Lapp/daltefen/runtime/kotlin/fonts/FontFallbackStrategy;")] public object? GetStylePicker () => StylePicker;
+		[Java ("setStylePicker.(Lapp/daltefen/runtime/kotlin/fonts/FontFallbackStrategy;)V")] public void SetStylePicker (object? value) => StylePicker = value;
+
+		/// <summary>The fonts the style picker gives for the weight; null with no picker.</summary>
+		[Java ("pickFont.(I)Ljava/util/List;")]
+		public object? PickFont (int weight)
+			=> StylePicker == null ? null : Jvm.CallVirtual (StylePicker, "getFont.(Lapp/daltefen/runtime/kotlin/fonts/Fonts$Weight;)Ljava/util/List;", new WeightJ (weight));
 	}
 
 	[JavaClass ("app/daltefen/runtime/kotlin/fonts/NativeFontHelper")]

@@ -7,6 +7,7 @@ namespace DaltefenRuntime {
 
 	[JavaClass ("app/daltefen/runtime/kotlin/ResourceType")]
 	public class ResourceTypeJ : JObject {
+		[Java ("Companion.Lapp/daltefen/runtime/kotlin/ResourceType$Companion;")] public static ResourceTypeCompanionJ Companion => ResourceTypeCompanionJ.Instance;
 		/// <summary>ResourceType.makeMaybeResource: the resource that a value names, or null.</summary>
 		public static ResourceTypeJ? MakeMaybeResource (object? value) => value switch {
 			byte [] b => new ResourceBytesJ (b),

@@ -1143,6 +1143,15 @@ namespace App.Daltefen.Runtime.Kotlin.Fonts {
 
 			static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("app/daltefen/runtime/kotlin/fonts/Fonts$FontOpts", typeof (FontOpts));
 
+			// Metadata.xml XPath field reference: path="/api/package[@name='app.daltefen.runtime.kotlin.fonts']/class[@name='Fonts']/class[@name='FontOpts']/field[@name='Companion']"
+			[Register ("Companion")]
+			public static global::App.Daltefen.Runtime.Kotlin.Fonts.Fonts.FontOpts.Companion CompanionInstance {
+				get {
+					var __v = _members.StaticFields.GetObjectValue ("Companion.Lapp/daltefen/runtime/kotlin/fonts/Fonts$FontOpts$Companion;");
+					return global::Java.Lang.Object.GetObject<global::App.Daltefen.Runtime.Kotlin.Fonts.Fonts.FontOpts.Companion> (__v.Handle, JniHandleOwnership.TransferLocalRef)!;
+				}
+			}
+
 			[Register (".ctor", "()V", "")]
 			public unsafe FontOpts () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
@@ -1385,6 +1394,15 @@ namespace App.Daltefen.Runtime.Kotlin.Fonts {
 			}
 
 			static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("app/daltefen/runtime/kotlin/fonts/Fonts$Weight", typeof (Weight));
+
+			// Metadata.xml XPath field reference: path="/api/package[@name='app.daltefen.runtime.kotlin.fonts']/class[@name='Fonts']/class[@name='Weight']/field[@name='Companion']"
+			[Register ("Companion")]
+			public static global::App.Daltefen.Runtime.Kotlin.Fonts.Fonts.Weight.Companion CompanionInstance {
+				get {
+					var __v = _members.StaticFields.GetObjectValue ("Companion.Lapp/daltefen/runtime/kotlin/fonts/Fonts$Weight$Companion;");
+					return global::Java.Lang.Object.GetObject<global::App.Daltefen.Runtime.Kotlin.Fonts.Fonts.Weight.Companion> (__v.Handle, JniHandleOwnership.TransferLocalRef)!;
+				}
+			}
 
 			[Register (".ctor", "()V", "")]
 			public unsafe Weight () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)

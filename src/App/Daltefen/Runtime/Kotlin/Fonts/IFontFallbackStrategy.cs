@@ -10,6 +10,15 @@ namespace App.Daltefen.Runtime.Kotlin.Fonts {
 		/// </summary>
 		private static readonly JniPeerMembers _members = new XAPeerMembers ("app/daltefen/runtime/kotlin/fonts/FontFallbackStrategy", typeof (IFontFallbackStrategy), true);
 
+		// Metadata.xml XPath field reference: path="/api/package[@name='app.daltefen.runtime.kotlin.fonts']/interface[@name='FontFallbackStrategy']/field[@name='Companion']"
+		[Register ("Companion")]
+		public static global::App.Daltefen.Runtime.Kotlin.Fonts.IFontFallbackStrategy.Companion CompanionInstance {
+			get {
+				var __v = _members.StaticFields.GetObjectValue ("Companion.Lapp/daltefen/runtime/kotlin/fonts/FontFallbackStrategy$Companion;");
+				return global::Java.Lang.Object.GetObject<global::App.Daltefen.Runtime.Kotlin.Fonts.IFontFallbackStrategy.Companion> (__v.Handle, JniHandleOwnership.TransferLocalRef)!;
+			}
+		}
+
 // Metadata.xml XPath method reference: path="/api/package[@name='app.daltefen.runtime.kotlin.fonts']/interface[@name='FontFallbackStrategy']/method[@name='getFont' and count(parameter)=1 and parameter[1][@type='app.daltefen.runtime.kotlin.fonts.Fonts.Weight']]"
 		[Register ("getFont", "(Lapp/daltefen/runtime/kotlin/fonts/Fonts$Weight;)Ljava/util/List;", "GetGetFont_Lapp_daltefen_runtime_kotlin_fonts_Fonts_Weight_Handler:App.Daltefen.Runtime.Kotlin.Fonts.IFontFallbackStrategyInvoker, Daltefen.Android")]
 		global::System.Collections.Generic.IList<byte[]?>? GetFont (global::App.Daltefen.Runtime.Kotlin.Fonts.Fonts.Weight? weight);
