@@ -123,6 +123,15 @@ public sealed class Fit : global::Java.Lang.Enum {
 	[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Style", "IDE0060:Remove unused parameter", Justification = "required for JNI activation")]
 	internal Fit (IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
+	// Metadata.xml XPath field reference: path="/api/package[@name='app.daltefen.runtime.kotlin.core']/class[@name='Fit']/field[@name='Companion']"
+	[global::Android.Runtime.Register ("Companion")]
+	public static global::Daltefen.Android.Core.Fit.Companion CompanionInstance {
+		get {
+			var __v = _members.StaticFields.GetObjectValue ("Companion.Lapp/daltefen/runtime/kotlin/core/Fit$Companion;");
+			return global::Java.Lang.Object.GetObject<global::Daltefen.Android.Core.Fit.Companion> (__v.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef)!;
+		}
+	}
+
 	/// <summary>
 	/// Each constant reads the matching static field on the Java enum, so a wrapper for the same
 	/// Java object is returned on every call rather than a fresh managed value.

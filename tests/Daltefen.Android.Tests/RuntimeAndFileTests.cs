@@ -33,6 +33,9 @@ public class RuntimeAndFileTests {
 		Assert.ThrowsAny<Java.Lang.Throwable> (() => RendererType.CompanionInstance.FromIndex (3));
 		Assert.Equal (Loop.Pingpong, Loop.CompanionInstance.FromIndex (2));
 		Assert.Null (Loop.CompanionInstance.FromIndex (-1));
+		Assert.Equal (Fit.Cover, Fit.CompanionInstance.FromIndex (2));
+		Assert.Equal (Fit.Layout, Fit.CompanionInstance.FromIndex (7));
+		Assert.Null (Fit.CompanionInstance.FromIndex (8));
 	}
 
 	[Fact]

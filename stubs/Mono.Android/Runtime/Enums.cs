@@ -61,6 +61,14 @@ namespace DaltefenRuntime {
 		[Java ("LAYOUT.Lapp/daltefen/runtime/kotlin/core/Fit;")] public static FitJ LAYOUT => All [7];
 		[Java ("values.()[Lapp/daltefen/runtime/kotlin/core/Fit;")] public static object [] Values () => All.ToArray<object> ();
 		[Java ("valueOf.(Ljava/lang/String;)Lapp/daltefen/runtime/kotlin/core/Fit;")] public static FitJ ValueOf (string name) => Enums.ValueOf (All, name);
+		static readonly FitCompanionJ companion = new ();
+		[Java ("Companion.Lapp/daltefen/runtime/kotlin/core/Fit$Companion;")] public static FitCompanionJ Companion => companion;
+	}
+
+	/// <summary>An index with no constant gives null, as the nullable result allows.</summary>
+	[JavaClass ("app/daltefen/runtime/kotlin/core/Fit$Companion")]
+	public sealed class FitCompanionJ : JObject {
+		[Java ("fromIndex.(I)Lapp/daltefen/runtime/kotlin/core/Fit;")] public FitJ? FromIndex (int index) => Enums.FromIndex (FitJ.All, index);
 	}
 
 	[JavaClass ("app/daltefen/runtime/kotlin/core/Alignment")]
