@@ -131,9 +131,9 @@ namespace Daltefen.Android.Core {
 
 		public unsafe bool HasCppObject {
 			// Metadata.xml XPath method reference: path="/api/package[@name='app.daltefen.runtime.kotlin.core']/class[@name='NativeObject']/method[@name='hasCppObject' and count(parameter)=0]"
-			[Register ("getHasCppObject", "()Z", "")]
+			[Register ("hasCppObject", "()Z", "")]
 			get {
-				const string __id = "getHasCppObject.()Z";
+				const string __id = "hasCppObject.()Z";
 				return _members.InstanceMethods.InvokeNonvirtualBooleanMethod (__id, this, null);
 			}
 		}

@@ -38,7 +38,7 @@ namespace DaltefenRuntime {
 		[Java ("getCppPointer.()J")] public long GetCppPointer () => CppPointer;
 		[Java ("setCppPointer.(J)V")] public void SetCppPointer (long value) => CppPointer = value;
 		[Java ("getDependencies.()Ljava/util/List;")] public List<object?> GetDependencies () => Dependencies;
-		[Java ("getHasCppObject.()Z")] public bool GetHasCppObject () => CppPointer != 0;
+		[Java ("hasCppObject.()Z")] public bool HasCppObject () => CppPointer != 0;
 		[Java ("getRefs.()Ljava/util/concurrent/atomic/AtomicInteger;")] public AtomicInteger GetRefs () => Refs;
 		[Java ("setRefs.(Ljava/util/concurrent/atomic/AtomicInteger;)V")] public void SetRefs (AtomicInteger value) => Refs = value;
 		[Java ("getRefCount.()I")] public int GetRefCount () => Refs.Get ();
