@@ -7,7 +7,7 @@ namespace Daltefen.Android.Core {
 
 
   /// <summary>
-  /// <para>Live animation instance that can be applied to a&#160;<c> <see cref="T:App.Daltefen.Runtime.Kotlin.Core.Artboard" /></c> to change property values.</para>
+  /// <para>Live animation instance that can be applied to a&#160;<c> <see cref="T:Daltefen.Android.Core.Artboard" /></c> to change property values.</para>
   /// </summary>
   /// <java-name>
   /// app/daltefen/runtime/kotlin/core/LinearAnimationInstance

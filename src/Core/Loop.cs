@@ -6,7 +6,7 @@ namespace Daltefen.Android.Core {
 
 
   /// <summary>
-  /// <para>Specifies the repeat or looping mode for a&#160;<c> <see cref="T:App.Daltefen.Runtime.Kotlin.Core.LinearAnimationInstance" /></c>.</para>
+  /// <para>Specifies the repeat or looping mode for a&#160;<c> <see cref="T:Daltefen.Android.Core.LinearAnimationInstance" /></c>.</para>
   /// </summary>
   /// <java-name>
   /// app/daltefen/runtime/kotlin/core/Loop
