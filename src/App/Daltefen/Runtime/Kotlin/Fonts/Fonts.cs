@@ -129,19 +129,19 @@ namespace App.Daltefen.Runtime.Kotlin.Fonts {
 					// The slot count and order must match the JNI signature in __id, here name,
 					// original, weight. A wrong count or order hands the wrong reference to the
 					// Java constructor.
-					var __dleakguard = stackalloc JniArgumentValue [3];
-					__dleakguard [0] = new JniArgumentValue (native_name);
-					__dleakguard [1] = new JniArgumentValue (native_original);
+					var __args = stackalloc JniArgumentValue [3];
+					__args [0] = new JniArgumentValue (native_name);
+					__args [1] = new JniArgumentValue (native_original);
 					// A null weight is sent as a Java null reference. Otherwise the handle of its
 					// Java peer is passed.
-					__dleakguard [2] = new JniArgumentValue (weight == null ? IntPtr.Zero : ((global::Java.Lang.Object) weight).Handle);
+					__args [2] = new JniArgumentValue (weight == null ? IntPtr.Zero : ((global::Java.Lang.Object) weight).Handle);
 					// Start, SetHandle and Finish must run in this order. Start makes the Java
 					// object for the runtime type. SetHandle binds it to this peer and takes over
 					// the local reference. Finish completes construction once the peer is bound,
 					// so anything that calls back during it can already find this object.
-					var __ret = _members.InstanceMethods.StartCreateInstance (__id, this.GetType (), __dleakguard);
+					var __ret = _members.InstanceMethods.StartCreateInstance (__id, this.GetType (), __args);
 					SetHandle (__ret.Handle, JniHandleOwnership.TransferLocalRef);
-					_members.InstanceMethods.FinishCreateInstance (__id, this, __dleakguard);
+					_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 				} finally {
 					// Local references stay alive until control returns to Java, so on a managed
 					// thread they would pile up with every call. They are released here even when
@@ -236,11 +236,11 @@ namespace App.Daltefen.Runtime.Kotlin.Fonts {
 				var native_name = JNIEnv.NewString (name);
 				var native_original = JNIEnv.NewString (original);
 				try {
-					var __dleakguard = stackalloc JniArgumentValue [3];
-					__dleakguard [0] = new JniArgumentValue (native_name);
-					__dleakguard [1] = new JniArgumentValue (native_original);
-					__dleakguard [2] = new JniArgumentValue (weight == null ? IntPtr.Zero : ((global::Java.Lang.Object) weight).Handle);
-					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __dleakguard);
+					var __args = stackalloc JniArgumentValue [3];
+					__args [0] = new JniArgumentValue (native_name);
+					__args [1] = new JniArgumentValue (native_original);
+					__args [2] = new JniArgumentValue (weight == null ? IntPtr.Zero : ((global::Java.Lang.Object) weight).Handle);
+					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
 					return global::Java.Lang.Object.GetObject<global::App.Daltefen.Runtime.Kotlin.Fonts.Fonts.Alias> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					JNIEnv.DeleteLocalRef (native_name);
@@ -297,12 +297,12 @@ namespace App.Daltefen.Runtime.Kotlin.Fonts {
 				var native_styleValue = JNIEnv.NewString (styleValue);
 				const string __id = "(Ljava/lang/String;Ljava/lang/String;)V";
 				try {
-					var __dleakguard = stackalloc JniArgumentValue [2];
-					__dleakguard [0] = new JniArgumentValue (native_tag);
-					__dleakguard [1] = new JniArgumentValue (native_styleValue);
-					var __ret = _members.InstanceMethods.StartCreateInstance (__id, this.GetType (), __dleakguard);
+					var __args = stackalloc JniArgumentValue [2];
+					__args [0] = new JniArgumentValue (native_tag);
+					__args [1] = new JniArgumentValue (native_styleValue);
+					var __ret = _members.InstanceMethods.StartCreateInstance (__id, this.GetType (), __args);
 					SetHandle (__ret.Handle, JniHandleOwnership.TransferLocalRef);
-					_members.InstanceMethods.FinishCreateInstance (__id, this, __dleakguard);
+					_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 				} finally {
 					// No GC.KeepAlive is needed here. Both arguments are fresh local strings owned
 					// by this constructor, not handles of managed peers.
@@ -363,10 +363,10 @@ namespace App.Daltefen.Runtime.Kotlin.Fonts {
 				var native_tag = JNIEnv.NewString (tag);
 				var native_styleValue = JNIEnv.NewString (styleValue);
 				try {
-					var __dleakguard = stackalloc JniArgumentValue [2];
-					__dleakguard [0] = new JniArgumentValue (native_tag);
-					__dleakguard [1] = new JniArgumentValue (native_styleValue);
-					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __dleakguard);
+					var __args = stackalloc JniArgumentValue [2];
+					__args [0] = new JniArgumentValue (native_tag);
+					__args [1] = new JniArgumentValue (native_styleValue);
+					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
 					return global::Java.Lang.Object.GetObject<global::App.Daltefen.Runtime.Kotlin.Fonts.Fonts.Axis> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					JNIEnv.DeleteLocalRef (native_tag);
@@ -427,14 +427,14 @@ namespace App.Daltefen.Runtime.Kotlin.Fonts {
 				var native_fonts = JavaDictionary<global::App.Daltefen.Runtime.Kotlin.Fonts.Fonts.Weight, global::System.Collections.Generic.IList<global::App.Daltefen.Runtime.Kotlin.Fonts.Fonts.Font>>.ToLocalJniHandle (fonts);
 				const string __id = "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/util/Map;)V";
 				try {
-					var __dleakguard = stackalloc JniArgumentValue [4];
-					__dleakguard [0] = new JniArgumentValue (native_name);
-					__dleakguard [1] = new JniArgumentValue (native_variant);
-					__dleakguard [2] = new JniArgumentValue (native_lang);
-					__dleakguard [3] = new JniArgumentValue (native_fonts);
-					var __ret = _members.InstanceMethods.StartCreateInstance (__id, this.GetType (), __dleakguard);
+					var __args = stackalloc JniArgumentValue [4];
+					__args [0] = new JniArgumentValue (native_name);
+					__args [1] = new JniArgumentValue (native_variant);
+					__args [2] = new JniArgumentValue (native_lang);
+					__args [3] = new JniArgumentValue (native_fonts);
+					var __ret = _members.InstanceMethods.StartCreateInstance (__id, this.GetType (), __args);
 					SetHandle (__ret.Handle, JniHandleOwnership.TransferLocalRef);
-					_members.InstanceMethods.FinishCreateInstance (__id, this, __dleakguard);
+					_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 				} finally {
 					JNIEnv.DeleteLocalRef (native_name);
 					JNIEnv.DeleteLocalRef (native_variant);
@@ -543,12 +543,12 @@ namespace App.Daltefen.Runtime.Kotlin.Fonts {
 				var native_lang = JNIEnv.NewString (lang);
 				var native_fonts = JavaDictionary<global::App.Daltefen.Runtime.Kotlin.Fonts.Fonts.Weight, global::System.Collections.Generic.IList<global::App.Daltefen.Runtime.Kotlin.Fonts.Fonts.Font>>.ToLocalJniHandle (fonts);
 				try {
-					var __dleakguard = stackalloc JniArgumentValue [4];
-					__dleakguard [0] = new JniArgumentValue (native_name);
-					__dleakguard [1] = new JniArgumentValue (native_variant);
-					__dleakguard [2] = new JniArgumentValue (native_lang);
-					__dleakguard [3] = new JniArgumentValue (native_fonts);
-					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __dleakguard);
+					var __args = stackalloc JniArgumentValue [4];
+					__args [0] = new JniArgumentValue (native_name);
+					__args [1] = new JniArgumentValue (native_variant);
+					__args [2] = new JniArgumentValue (native_lang);
+					__args [3] = new JniArgumentValue (native_fonts);
+					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
 					return global::Java.Lang.Object.GetObject<global::App.Daltefen.Runtime.Kotlin.Fonts.Fonts.Family> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					JNIEnv.DeleteLocalRef (native_name);
@@ -610,13 +610,13 @@ namespace App.Daltefen.Runtime.Kotlin.Fonts {
 				var native_aliases = JavaList<global::App.Daltefen.Runtime.Kotlin.Fonts.Fonts.Alias>.ToLocalJniHandle (aliases);
 				const string __id = "(Ljava/lang/String;Ljava/util/List;Ljava/util/List;)V";
 				try {
-					var __dleakguard = stackalloc JniArgumentValue [3];
-					__dleakguard [0] = new JniArgumentValue (native_version);
-					__dleakguard [1] = new JniArgumentValue (native_families);
-					__dleakguard [2] = new JniArgumentValue (native_aliases);
-					var __ret = _members.InstanceMethods.StartCreateInstance (__id, this.GetType (), __dleakguard);
+					var __args = stackalloc JniArgumentValue [3];
+					__args [0] = new JniArgumentValue (native_version);
+					__args [1] = new JniArgumentValue (native_families);
+					__args [2] = new JniArgumentValue (native_aliases);
+					var __ret = _members.InstanceMethods.StartCreateInstance (__id, this.GetType (), __args);
 					SetHandle (__ret.Handle, JniHandleOwnership.TransferLocalRef);
-					_members.InstanceMethods.FinishCreateInstance (__id, this, __dleakguard);
+					_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 				} finally {
 					JNIEnv.DeleteLocalRef (native_version);
 					JNIEnv.DeleteLocalRef (native_families);
@@ -704,11 +704,11 @@ namespace App.Daltefen.Runtime.Kotlin.Fonts {
 				var native_families = JavaList<global::App.Daltefen.Runtime.Kotlin.Fonts.Fonts.Family>.ToLocalJniHandle (families);
 				var native_aliases = JavaList<global::App.Daltefen.Runtime.Kotlin.Fonts.Fonts.Alias>.ToLocalJniHandle (aliases);
 				try {
-					var __dleakguard = stackalloc JniArgumentValue [3];
-					__dleakguard [0] = new JniArgumentValue (native_version);
-					__dleakguard [1] = new JniArgumentValue (native_families);
-					__dleakguard [2] = new JniArgumentValue (native_aliases);
-					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __dleakguard);
+					var __args = stackalloc JniArgumentValue [3];
+					__args [0] = new JniArgumentValue (native_version);
+					__args [1] = new JniArgumentValue (native_families);
+					__args [2] = new JniArgumentValue (native_aliases);
+					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
 					return global::Java.Lang.Object.GetObject<global::App.Daltefen.Runtime.Kotlin.Fonts.Fonts.FamilySet> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					JNIEnv.DeleteLocalRef (native_version);
@@ -768,13 +768,13 @@ namespace App.Daltefen.Runtime.Kotlin.Fonts {
 				var native_lang = JNIEnv.NewString (lang);
 				const string __id = "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V";
 				try {
-					var __dleakguard = stackalloc JniArgumentValue [3];
-					__dleakguard [0] = new JniArgumentValue (native_name);
-					__dleakguard [1] = new JniArgumentValue (native_variant);
-					__dleakguard [2] = new JniArgumentValue (native_lang);
-					var __ret = _members.InstanceMethods.StartCreateInstance (__id, this.GetType (), __dleakguard);
+					var __args = stackalloc JniArgumentValue [3];
+					__args [0] = new JniArgumentValue (native_name);
+					__args [1] = new JniArgumentValue (native_variant);
+					__args [2] = new JniArgumentValue (native_lang);
+					var __ret = _members.InstanceMethods.StartCreateInstance (__id, this.GetType (), __args);
 					SetHandle (__ret.Handle, JniHandleOwnership.TransferLocalRef);
-					_members.InstanceMethods.FinishCreateInstance (__id, this, __dleakguard);
+					_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 				} finally {
 					// Only local strings were passed, so there is no managed peer to keep alive.
 					JNIEnv.DeleteLocalRef (native_name);
@@ -855,11 +855,11 @@ namespace App.Daltefen.Runtime.Kotlin.Fonts {
 				var native_variant = JNIEnv.NewString (variant);
 				var native_lang = JNIEnv.NewString (lang);
 				try {
-					var __dleakguard = stackalloc JniArgumentValue [3];
-					__dleakguard [0] = new JniArgumentValue (native_name);
-					__dleakguard [1] = new JniArgumentValue (native_variant);
-					__dleakguard [2] = new JniArgumentValue (native_lang);
-					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __dleakguard);
+					var __args = stackalloc JniArgumentValue [3];
+					__args [0] = new JniArgumentValue (native_name);
+					__args [1] = new JniArgumentValue (native_variant);
+					__args [2] = new JniArgumentValue (native_lang);
+					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
 					return global::Java.Lang.Object.GetObject<global::App.Daltefen.Runtime.Kotlin.Fonts.Fonts.FileFont> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					JNIEnv.DeleteLocalRef (native_name);
@@ -931,15 +931,15 @@ namespace App.Daltefen.Runtime.Kotlin.Fonts {
 				var native_axis = JavaList<global::App.Daltefen.Runtime.Kotlin.Fonts.Fonts.Axis>.ToLocalJniHandle (axis);
 				const string __id = "(Lapp/daltefen/runtime/kotlin/fonts/Fonts$Weight;Ljava/lang/String;Ljava/lang/String;Ljava/util/List;)V";
 				try {
-					var __dleakguard = stackalloc JniArgumentValue [4];
+					var __args = stackalloc JniArgumentValue [4];
 					// A null weight goes to Java as a null reference.
-					__dleakguard [0] = new JniArgumentValue (weight == null ? IntPtr.Zero : ((global::Java.Lang.Object) weight).Handle);
-					__dleakguard [1] = new JniArgumentValue (native_style);
-					__dleakguard [2] = new JniArgumentValue (native_name);
-					__dleakguard [3] = new JniArgumentValue (native_axis);
-					var __ret = _members.InstanceMethods.StartCreateInstance (__id, this.GetType (), __dleakguard);
+					__args [0] = new JniArgumentValue (weight == null ? IntPtr.Zero : ((global::Java.Lang.Object) weight).Handle);
+					__args [1] = new JniArgumentValue (native_style);
+					__args [2] = new JniArgumentValue (native_name);
+					__args [3] = new JniArgumentValue (native_axis);
+					var __ret = _members.InstanceMethods.StartCreateInstance (__id, this.GetType (), __args);
 					SetHandle (__ret.Handle, JniHandleOwnership.TransferLocalRef);
-					_members.InstanceMethods.FinishCreateInstance (__id, this, __dleakguard);
+					_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 				} finally {
 					JNIEnv.DeleteLocalRef (native_style);
 					JNIEnv.DeleteLocalRef (native_name);
@@ -1050,12 +1050,12 @@ namespace App.Daltefen.Runtime.Kotlin.Fonts {
 				var native_name = JNIEnv.NewString (name);
 				var native_axis = JavaList<global::App.Daltefen.Runtime.Kotlin.Fonts.Fonts.Axis>.ToLocalJniHandle (axis);
 				try {
-					var __dleakguard = stackalloc JniArgumentValue [4];
-					__dleakguard [0] = new JniArgumentValue (weight == null ? IntPtr.Zero : ((global::Java.Lang.Object) weight).Handle);
-					__dleakguard [1] = new JniArgumentValue (native_style);
-					__dleakguard [2] = new JniArgumentValue (native_name);
-					__dleakguard [3] = new JniArgumentValue (native_axis);
-					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __dleakguard);
+					var __args = stackalloc JniArgumentValue [4];
+					__args [0] = new JniArgumentValue (weight == null ? IntPtr.Zero : ((global::Java.Lang.Object) weight).Handle);
+					__args [1] = new JniArgumentValue (native_style);
+					__args [2] = new JniArgumentValue (native_name);
+					__args [3] = new JniArgumentValue (native_axis);
+					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
 					return global::Java.Lang.Object.GetObject<global::App.Daltefen.Runtime.Kotlin.Fonts.Fonts.Font> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					JNIEnv.DeleteLocalRef (native_style);
@@ -1179,14 +1179,14 @@ namespace App.Daltefen.Runtime.Kotlin.Fonts {
 				var native_style = JNIEnv.NewString (style);
 				const string __id = "(Ljava/lang/String;Ljava/lang/String;Lapp/daltefen/runtime/kotlin/fonts/Fonts$Weight;Ljava/lang/String;)V";
 				try {
-					var __dleakguard = stackalloc JniArgumentValue [4];
-					__dleakguard [0] = new JniArgumentValue (native_familyName);
-					__dleakguard [1] = new JniArgumentValue (native_lang);
-					__dleakguard [2] = new JniArgumentValue (weight == null ? IntPtr.Zero : ((global::Java.Lang.Object) weight).Handle);
-					__dleakguard [3] = new JniArgumentValue (native_style);
-					var __ret = _members.InstanceMethods.StartCreateInstance (__id, this.GetType (), __dleakguard);
+					var __args = stackalloc JniArgumentValue [4];
+					__args [0] = new JniArgumentValue (native_familyName);
+					__args [1] = new JniArgumentValue (native_lang);
+					__args [2] = new JniArgumentValue (weight == null ? IntPtr.Zero : ((global::Java.Lang.Object) weight).Handle);
+					__args [3] = new JniArgumentValue (native_style);
+					var __ret = _members.InstanceMethods.StartCreateInstance (__id, this.GetType (), __args);
 					SetHandle (__ret.Handle, JniHandleOwnership.TransferLocalRef);
-					_members.InstanceMethods.FinishCreateInstance (__id, this, __dleakguard);
+					_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 				} finally {
 					JNIEnv.DeleteLocalRef (native_familyName);
 					JNIEnv.DeleteLocalRef (native_lang);
@@ -1288,12 +1288,12 @@ namespace App.Daltefen.Runtime.Kotlin.Fonts {
 				var native_lang = JNIEnv.NewString (lang);
 				var native_style = JNIEnv.NewString (style);
 				try {
-					var __dleakguard = stackalloc JniArgumentValue [4];
-					__dleakguard [0] = new JniArgumentValue (native_familyName);
-					__dleakguard [1] = new JniArgumentValue (native_lang);
-					__dleakguard [2] = new JniArgumentValue (weight == null ? IntPtr.Zero : ((global::Java.Lang.Object) weight).Handle);
-					__dleakguard [3] = new JniArgumentValue (native_style);
-					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __dleakguard);
+					var __args = stackalloc JniArgumentValue [4];
+					__args [0] = new JniArgumentValue (native_familyName);
+					__args [1] = new JniArgumentValue (native_lang);
+					__args [2] = new JniArgumentValue (weight == null ? IntPtr.Zero : ((global::Java.Lang.Object) weight).Handle);
+					__args [3] = new JniArgumentValue (native_style);
+					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
 					return global::Java.Lang.Object.GetObject<global::App.Daltefen.Runtime.Kotlin.Fonts.Fonts.FontOpts> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					JNIEnv.DeleteLocalRef (native_familyName);
@@ -1427,11 +1427,11 @@ namespace App.Daltefen.Runtime.Kotlin.Fonts {
 					return;
 
 				const string __id = "(I)V";
-				var __dleakguard = stackalloc JniArgumentValue [1];
-				__dleakguard [0] = new JniArgumentValue (weight);
-				var __ret = _members.InstanceMethods.StartCreateInstance (__id, this.GetType (), __dleakguard);
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (weight);
+				var __ret = _members.InstanceMethods.StartCreateInstance (__id, this.GetType (), __args);
 				SetHandle (__ret.Handle, JniHandleOwnership.TransferLocalRef);
-				_members.InstanceMethods.FinishCreateInstance (__id, this, __dleakguard);
+				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='app.daltefen.runtime.kotlin.fonts']/class[@name='Fonts']/class[@name='Weight']/method[@name='component1' and count(parameter)=0]"
@@ -1450,9 +1450,9 @@ namespace App.Daltefen.Runtime.Kotlin.Fonts {
 			public unsafe global::App.Daltefen.Runtime.Kotlin.Fonts.Fonts.Weight Copy (int weight)
 			{
 				const string __id = "copy.(I)Lapp/daltefen/runtime/kotlin/fonts/Fonts$Weight;";
-				var __dleakguard = stackalloc JniArgumentValue [1];
-				__dleakguard [0] = new JniArgumentValue (weight);
-				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __dleakguard);
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (weight);
+				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::App.Daltefen.Runtime.Kotlin.Fonts.Fonts.Weight> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 
@@ -1534,9 +1534,9 @@ namespace App.Daltefen.Runtime.Kotlin.Fonts {
 				public unsafe global::App.Daltefen.Runtime.Kotlin.Fonts.Fonts.Weight FromInt (int intValue)
 				{
 					const string __id = "fromInt.(I)Lapp/daltefen/runtime/kotlin/fonts/Fonts$Weight;";
-					var __dleakguard = stackalloc JniArgumentValue [1];
-					__dleakguard [0] = new JniArgumentValue (intValue);
-					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __dleakguard);
+					var __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (intValue);
+					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
 					return global::Java.Lang.Object.GetObject<global::App.Daltefen.Runtime.Kotlin.Fonts.Fonts.Weight> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 
@@ -1549,9 +1549,9 @@ namespace App.Daltefen.Runtime.Kotlin.Fonts {
 					const string __id = "fromString.(Ljava/lang/String;)Lapp/daltefen/runtime/kotlin/fonts/Fonts$Weight;";
 					var native_stringValue = JNIEnv.NewString (stringValue);
 					try {
-						var __dleakguard = stackalloc JniArgumentValue [1];
-						__dleakguard [0] = new JniArgumentValue (native_stringValue);
-						var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __dleakguard);
+						var __args = stackalloc JniArgumentValue [1];
+						__args [0] = new JniArgumentValue (native_stringValue);
+						var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
 						return global::Java.Lang.Object.GetObject<global::App.Daltefen.Runtime.Kotlin.Fonts.Fonts.Weight> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 					} finally {
 						// The string handle is released even when the call throws.
